@@ -222,7 +222,6 @@ namespace LANROREX
             this.txt_houzinmei1.Size = new System.Drawing.Size(234, 27);
             this.txt_houzinmei1.TabIndex = 204;
             this.txt_houzinmei1.TextChanged += new System.EventHandler(this.txt_houzinmei1_TextChanged);
-            this.txt_houzinmei1.Leave += new System.EventHandler(this.txt_houzinmei1_Leave);
             // 
             // btn_SimpleOut
             // 
@@ -299,7 +298,6 @@ namespace LANROREX
             this.txt_houzinmei2.Size = new System.Drawing.Size(234, 27);
             this.txt_houzinmei2.TabIndex = 205;
             this.txt_houzinmei2.TextChanged += new System.EventHandler(this.txt_houzinmei2_TextChanged);
-            this.txt_houzinmei2.Leave += new System.EventHandler(this.txt_houzinmei2_Leave);
             // 
             // txt_hou_frigana1
             // 
@@ -311,7 +309,6 @@ namespace LANROREX
             this.txt_hou_frigana1.TabIndex = 202;
             this.txt_hou_frigana1.TextChanged += new System.EventHandler(this.txt_hou_frigana1_TextChanged);
             this.txt_hou_frigana1.Enter += new System.EventHandler(this.txt_hou_frigana1_Enter);
-            this.txt_hou_frigana1.Leave += new System.EventHandler(this.txt_hou_frigana1_Leave);
             // 
             // txt_hou_frigana2
             // 
@@ -323,7 +320,6 @@ namespace LANROREX
             this.txt_hou_frigana2.TabIndex = 203;
             this.txt_hou_frigana2.TextChanged += new System.EventHandler(this.txt_hou_frigana2_TextChanged);
             this.txt_hou_frigana2.Enter += new System.EventHandler(this.txt_hou_frigana2_Enter);
-            this.txt_hou_frigana2.Leave += new System.EventHandler(this.txt_hou_frigana2_Leave);
             // 
             // l_yakushoku
             // 
@@ -364,7 +360,6 @@ namespace LANROREX
             this.txt_daihyou_furigana1.TabIndex = 207;
             this.txt_daihyou_furigana1.TextChanged += new System.EventHandler(this.txt_daihyou_furigana1_TextChanged);
             this.txt_daihyou_furigana1.Enter += new System.EventHandler(this.txt_daihyou_furigana1_Enter);
-            this.txt_daihyou_furigana1.Leave += new System.EventHandler(this.txt_daihyou_furigana1_Leave);
             // 
             // txt_daihyou_furigana2
             // 
@@ -375,7 +370,6 @@ namespace LANROREX
             this.txt_daihyou_furigana2.TabIndex = 208;
             this.txt_daihyou_furigana2.TextChanged += new System.EventHandler(this.txt_daihyou_furigana2_TextChanged);
             this.txt_daihyou_furigana2.Enter += new System.EventHandler(this.txt_daihyou_furigana2_Enter);
-            this.txt_daihyou_furigana2.Leave += new System.EventHandler(this.txt_daihyou_furigana2_Leave);
             // 
             // l_daihyou
             // 

@@ -1,4 +1,3 @@
-using NFo;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Text;
@@ -10,6 +9,128 @@ namespace LANROREX
     /// <summary>MainForm クラスの概要の説明です</summary>
     public partial class MainForm : System.Windows.Forms.Form
     {
+        // 画面モード
+        private const int MODE_HT_LIST = 0;
+        private const int MODE_HT_ONE = 2;
+        private const int MODE_HT_RIREKI = 6;
+        private const int MODE_HT_SUB_LIST = 10;
+        private const int MODE_B_LIST = 20;
+        private const int MODE_HT_USER = 100;
+        private const int MODE_HT_RIREKI_USER = 106;
+        private const int MODE_HT_SUB_LIST_USER = 110;
+        private const int MODE_B_LIST_USER = 120;
+        private const int MODE_BACKUP = 300;
+
+        private int m_iMode;
+        private int m_iClNo;
+        private int m_iSubNo;
+        private int m_iRirekiNo;
+        // 一覧の最大件数（他の画面も 1000 件まで読む）
+        private int m_iMax = 1000;
+        private bool m_bHenkou;
+        private string m_BeforeText;
+        // 使用中のデータ（m_BackUpKaisou\BackUp）とバックアップの置き場
+        private string m_DataSeteiKaisou;
+        private string m_BackUpKaisou;
+
+        private System.ComponentModel.IContainer components = null;
+
+        private delegate void AddListBoxDelegate(string sList);
+        private delegate void ClearListBoxDelegate();
+        private delegate void SetListBoxFourcusDelegate();
+        private delegate void SendEnabledMsgMainKinouDelegate();
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 起動時：データフォルダを用意して取引先リストを表示
+        /// </summary>
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // プログラムの横の Data フォルダ（BaseDirectory は実行ファイルのフォルダで、テストでは読み込んだ側のフォルダ）
+            m_BackUpKaisou = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/') + "\\Data";
+            m_DataSeteiKaisou = m_BackUpKaisou + "\\BackUp";
+
+            // 初回起動時に、読むだけで誰も作らないファイルを作成
+            FolderInit(m_DataSeteiKaisou);
+            string sInit = m_DataSeteiKaisou + "\\init.txt";
+            if (File.Exists(sInit) == false)
+            {
+                File.WriteAllLines(sInit, new string[] { ":", "12sheet:1", ":", "ExceloutDir:", "ExceloutFile:", "IneiDir:" }, Encoding.GetEncoding("shift_jis"));
+            }
+            FileInit(m_DataSeteiKaisou + "\\User\\us.txt");
+            FileInit(m_DataSeteiKaisou + "\\User\\post.txt");
+
+            m_iMode = 0;
+            ShowListView(m_iMode);
+            LoadListBox(m_DataSeteiKaisou, m_iClNo, m_iMode, false);
+        }
+
+        /// <summary>
+        /// 閉じる前の保存確認
+        /// </summary>
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            int iCheck = CheckSave();
+
+            if (iCheck == -1 || (iCheck == 1 && CheckNull() == false))
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            if (iCheck == 1)
+            {
+                btn_SaveParson_Click(sender, e);
+            }
+        }
+
+        private void btn_exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        // 送信先フォルダが存在しない場合は作成
+        private void FolderInit(string sPath)
+        {
+            if (Directory.Exists(sPath) == false)
+            {
+                Directory.CreateDirectory(sPath);
+            }
+        }
+
+        // ファイルの無いときの自動作成
+        private void FileInit(string sPath)
+        {
+            if (File.Exists(sPath) == false)
+            {
+                FolderInit(Path.GetDirectoryName(sPath));
+                File.Create(sPath).Close();
+            }
+        }
+
+        // 最初のユーザー（人）の識別名で「ようこそ　○○　様」
+        private void SetUserName(string sPath)
+        {
+            if (File.Exists(sPath) == false)
+            {
+                return;
+            }
+
+            StreamReader sR = new StreamReader(sPath, Encoding.GetEncoding("shift_jis"));
+            string sKigou = sR.ReadLine();
+            string sName = sR.ReadLine();
+            sR.Close();
+
+            if (sKigou == "#【ヒト0000】#" && sName != null)
+            {
+                l_welcome.Text = "ようこそ\u3000" + ItemFromLine(sName, ":") + "\u3000様";
+            }
+        }
+
         // リスト画面に移行
         private void ShowListView(int iMode)
         {

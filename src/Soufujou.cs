@@ -84,7 +84,6 @@ namespace LANROREX
         private int m_iTA24;
         private int m_iTA25;
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label l_title;
         private System.Windows.Forms.TextBox txt_atena;
         private System.Windows.Forms.TextBox txt_keishou;

@@ -31,7 +31,7 @@ namespace LANROREX
 		{
 			this.list_shoumei.Items.Clear();
 			this.EnabledTouki(false);
-			Toukisareteinai.ToukiParameter toukiParameter;
+			ToukiParameter toukiParameter;
 			toukiParameter.folder = this.m_DataSeteiKaisou;
 			toukiParameter.iClNo = this.m_iClNo;
 			toukiParameter.iMode = this.m_iMode;
@@ -49,7 +49,7 @@ namespace LANROREX
 		/// </summary>
 		private void LoadToukiListTask(object Parameter)
 		{
-			Toukisareteinai.ToukiParameter toukiParameter = (Toukisareteinai.ToukiParameter)Parameter;
+			ToukiParameter toukiParameter = (ToukiParameter)Parameter;
 			string text = "";
 			string b = "#【ヒト0000】#";
 			string text2 = toukiParameter.folder;
@@ -588,7 +588,7 @@ namespace LANROREX
 		{
 			this.list_dairi.Items.Clear();
 			this.EnabledTouki(false);
-			Toukisareteinai.ToukiParameter toukiParameter;
+			ToukiParameter toukiParameter;
 			toukiParameter.folder = this.m_DataSeteiKaisou;
 			toukiParameter.iClNo = 0;
 			toukiParameter.iMode = 500;
@@ -1031,7 +1031,7 @@ namespace LANROREX
 			this.ShowView(true);
 		}
 
-		private Toukisareteinai.LayoutParameter GetLayoutSeikyusha(Toukisareteinai.LayoutParameter LP, double PxlPerMmX, int i)
+		private LayoutParameter GetLayoutSeikyusha(LayoutParameter LP, double PxlPerMmX, int i)
 		{
 			if (i == 0)
 			{
@@ -1126,7 +1126,7 @@ namespace LANROREX
 			return LP;
 		}
 
-		private Toukisareteinai.LayoutParameter GetLayoutShoumeisha(Toukisareteinai.LayoutParameter LP, double PxlPerMmX, int i)
+		private LayoutParameter GetLayoutShoumeisha(LayoutParameter LP, double PxlPerMmX, int i)
 		{
 			if (i == 0)
 			{
@@ -1427,7 +1427,7 @@ namespace LANROREX
 			return LP;
 		}
 
-		private Toukisareteinai.LayoutParameter GetLayoutDairinin(Toukisareteinai.LayoutParameter LP, double PxlPerMmX, int i)
+		private LayoutParameter GetLayoutDairinin(LayoutParameter LP, double PxlPerMmX, int i)
 		{
 			if (i == 0)
 			{
@@ -1496,7 +1496,7 @@ namespace LANROREX
 				e.HasMorePages = false;
 				image.Dispose();
 			}
-			Toukisareteinai.LayoutParameter layoutParameter;
+			LayoutParameter layoutParameter;
 			layoutParameter.iFontMax = 0;
 			layoutParameter.x = 0;
 			layoutParameter.y = 0;

@@ -7,6 +7,58 @@ namespace LANROREX
 {
 	public partial class Uriage : Form
 	{
+		public int m_iMode;
+		public string m_DataSeteiKaisou;
+		public string m_ZikenboKaisou;
+
+		private bool m_bHenkou;
+		private bool m_bNumFirst = true;
+		// NumericUpDownの値が余計に変更されないようにするためのフラグ
+		private bool m_bNumLoad = true;
+		private string m_sIneiPath = "";
+		private string m_sHouzin = "", m_sName = "", m_sSeiki = "", m_sTel = "", m_sFax = "";
+
+		// 印刷用
+		private int m_iPrintType;
+		private bool m_bp_Kigen;
+		private string m_sp_Title = "", m_sp_Ziken = "", m_sp_Atena = "";
+		private string m_sp_H1_1 = "", m_sp_H1_2 = "", m_sp_H1_3 = "", m_sp_H1_4 = "";
+		private string m_sp_H2_1 = "", m_sp_H2_2 = "", m_sp_H2_3 = "", m_sp_H2_4 = "";
+		private string m_sp_H3_1 = "", m_sp_H3_2 = "", m_sp_H3_3 = "", m_sp_H3_4 = "";
+		private string m_sp_H4_1 = "", m_sp_H4_2 = "", m_sp_H4_3 = "", m_sp_H4_4 = "";
+		private string m_sp_H5_1 = "", m_sp_H5_2 = "", m_sp_H5_3 = "", m_sp_H5_4 = "";
+		private string m_sp_H_Kei = "", m_sp_H_Zeikomi = "", m_sp_H_Zei = "";
+		private string m_sp_Z1_1 = "", m_sp_Z1_2 = "", m_sp_Z1_3 = "", m_sp_Z1_4 = "";
+		private string m_sp_Z2_1 = "", m_sp_Z2_2 = "", m_sp_Z2_3 = "", m_sp_Z2_4 = "";
+		private string m_sp_Z3_1 = "", m_sp_Z3_2 = "", m_sp_Z3_3 = "", m_sp_Z3_4 = "";
+		private string m_sp_Z4_1 = "", m_sp_Z4_2 = "", m_sp_Z4_3 = "", m_sp_Z4_4 = "";
+		private string m_sp_Z5_1 = "", m_sp_Z5_2 = "", m_sp_Z5_3 = "", m_sp_Z5_4 = "";
+		private string m_sp_Z6_1 = "", m_sp_Z6_2 = "", m_sp_Z6_3 = "", m_sp_Z6_4 = "";
+		private string m_sp_Z_Kei = "", m_sp_Z_Zei = "";
+		private string m_sp_ZippiKazei1_t = "", m_sp_ZippiKazei2_t = "", m_sp_ZippiKazei3_t = "", m_sp_ZippiKazei4_t = "", m_sp_ZippiKazei5_t = "", m_sp_ZippiKazei6_t = "";
+		private string m_sp_S1_1 = "", m_sp_S1_2 = "", m_sp_S1_3 = "", m_sp_S1_4 = "";
+		private string m_sp_S2_1 = "", m_sp_S2_2 = "", m_sp_S2_3 = "", m_sp_S2_4 = "";
+		private string m_sp_S3_1 = "", m_sp_S3_2 = "", m_sp_S3_3 = "", m_sp_S3_4 = "";
+		private string m_sp_S_Kei = "", m_sp_Total = "", m_sp_Total_Zei = "";
+		private string m_sp_Bikou1 = "", m_sp_Bikou2 = "", m_sp_Inshizei1 = "", m_sp_Inshizei2 = "";
+		private string m_sp_Ziki1 = "", m_sp_Ziki2 = "", m_sp_Ziki3 = "", m_sp_Ziki1_t = "", m_sp_Ziki2_t = "", m_sp_Ziki3_t = "";
+		private string m_sp_Day1 = "", m_sp_Day2 = "", m_sp_Yuukou = "", m_sp_Kouza1 = "", m_sp_Kouza2 = "", m_sp_Futan = "";
+		private string m_sp_Zibun1 = "", m_sp_Zibun2 = "", m_sp_Zibun3 = "", m_sp_Tourokunum = "";
+
+		/// <summary>
+		/// 売上書面画面のインスタンス作成
+		/// </summary>
+		public Uriage()
+		{
+			InitializeComponent();
+		}
+
+		// PENDING(issue 8)
+		private void Uriage_Load(object sender, EventArgs e) { throw new NotImplementedException(); }
+		private void Uriage_FormClosing(object sender, FormClosingEventArgs e) { throw new NotImplementedException(); }
+		private void btn_touroku_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
+		private bool PrintOutSheet() { throw new NotImplementedException(); }
+
 		/// <summary>
 		/// Fills the form from a saved record. bSeikyu picks which of two stored copies of some
 		/// fields is used, and iMitsuType picks the file and how much of the record is applied: 1

@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Excel
         /// using row and column indexes.
         /// </summary>
         [DispId(0), IndexerName("_Default")]
-        object this[[In, MarshalAs(UnmanagedType.Struct), Optional] object RowIndex, [In, MarshalAs(UnmanagedType.Struct), Optional] object ColumnIndex]
+        dynamic this[[In, MarshalAs(UnmanagedType.Struct), Optional] object RowIndex, [In, MarshalAs(UnmanagedType.Struct), Optional] object ColumnIndex]
         {
             [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Struct)]
@@ -73,7 +73,7 @@ namespace Microsoft.Office.Interop.Excel
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Before, [In, Optional, MarshalAs(UnmanagedType.Struct)] object After, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Count, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Type);
         [DispId(0), IndexerName("_Default")]
-        object this[[In, MarshalAs(UnmanagedType.Struct)] object Index]
+        dynamic this[[In, MarshalAs(UnmanagedType.Struct)] object Index]
         {
             [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
