@@ -713,7 +713,8 @@ namespace LANROREX
             ClearListBoxDelegate clearDele = new ClearListBoxDelegate(ClearListBox);
             Invoke(clearDele);
 
-            string currentFolder = BackupFolder + @"\BackUp";
+            // Separators are compared in one form: under Mono GetDirectories answers with '/'.
+            string currentFolder = (BackupFolder + @"\BackUp").Replace('/', '\\');
             string dirs = "";
 
             // Every subfolder except the live "BackUp" folder is listed by the suffix after
@@ -722,7 +723,7 @@ namespace LANROREX
             string[] folders = Directory.GetDirectories(m_BackUpKaisou, "*", SearchOption.TopDirectoryOnly);
             for (int i = 0; i < folders.Count(); i++)
             {
-                dirs = folders[i];
+                dirs = folders[i].Replace('/', '\\');
 
                 if (dirs != currentFolder)
                 {

@@ -1169,16 +1169,16 @@ namespace LANROREX
                 return; //保存しない
             }
 
-            // The save routine is chosen by the current mode. Modes 2 and 100 save the main
-            // record, modes 10 and 110 save a person, and every other mode saves a place.
+            // The save routine is chosen by the current mode. Modes 1, 2 and 100 save the main
+            // record, modes 11/12 and 111/112 save a person, and every other mode saves a place.
             if (iSave == 1)
             {
                 //保存する
-                if ( m_iMode == 2 || m_iMode == 100)//2:構成員新規登録 100:ユーザー
+                if ( m_iMode == 1 || m_iMode == 2 || m_iMode == 100)//2:構成員新規登録 100:ユーザー
                 {
                     SaveMainData(m_iMode, 0);       //最後の引数：0:リストボックス更新しない
                 }
-                else if ( m_iMode == 10 || m_iMode == 110){                    //10:共同事業体構成員 110:ユーザー配下ヒト
+                else if ( m_iMode == 11 || m_iMode == 12 || m_iMode == 111 || m_iMode == 112){   //11/12:共同事業体構成員 111/112:ユーザー配下ヒト
                     SaveHitoData(m_iMode, 0);       //最後の引数：0:リストボックス更新しない
                 }
                 else{
@@ -1186,10 +1186,10 @@ namespace LANROREX
                 }
             }
 
-            // Each entry mode maps to its history mode: 2→5, 11/12→15, 21/22→25, 100→105,
+            // Each entry mode maps to its history mode: 1/2→5, 11/12→15, 21/22→25, 100→105,
             // 111/112→115 and 121/122→125. These history modes are the ones LoadRirekiDataTask
             // gives group headings for.
-            if (m_iMode == 2)
+            if (m_iMode == 1 || m_iMode == 2)
             {
                 m_iMode = 5;
             }
