@@ -776,8 +776,7 @@ namespace LANROREX
             txt_setsuritsu_nengou.Text = sTemp;
         }
         /// <summary>
-        /// Mirrors txt_kigyou_wareki_Leave, except that a failed date check here leaves the typed
-        /// text in place instead of clearing it.
+        /// Mirrors txt_kigyou_wareki_Leave.
         /// </summary>
         private void txt_setsuritsu_wareki_Leave(object sender, EventArgs e)
         {
@@ -797,6 +796,7 @@ namespace LANROREX
             //入力値が正しい年月日かどうかをチェック
             if (!CheckeMatsuzitsuWareki(txt_setsuritsu_nengou.Text, sInputWareki, txt_setsuritsu_gatsu.Text, txt_setsuritsu_nichi.Text))
             {
+                txt_setsuritsu_wareki.Text = "";
                 return;
             }
             if (sInputWareki == "1")

@@ -130,6 +130,12 @@ namespace LANROREX
             // The birth year comes from the Western year when one is given. Otherwise it is
             // converted from era and era year. When both are given, they must resolve to the same
             // Western year or the calculation stops.
+            // "元" is the first year of an era and is converted to 1 before parsing.
+            string sTimeWareki = txt_wareki.Text;
+            if (sTimeWareki == "元")
+            {
+                sTimeWareki = "1";
+            }
             if ((sTimeSK == null) || (sTimeSK == ""))
             {
                 if ((txt_nengou.Text == null) || (txt_nengou.Text == "") || (txt_wareki.Text == null) || (txt_wareki.Text == ""))
@@ -139,9 +145,7 @@ namespace LANROREX
                 }
                 else
                 {
-                    // Unlike the reference-date branch, a "元" era year is not mapped to "1" here,
-                    // so Int32.Parse throws on it.
-                    iSK = WarekiToSeireki(txt_nengou.Text, Int32.Parse(txt_wareki.Text), 0);
+                    iSK = WarekiToSeireki(txt_nengou.Text, Int32.Parse(sTimeWareki), 0);
 
                 }
             }
@@ -150,7 +154,7 @@ namespace LANROREX
                 iSK = Int32.Parse(sTimeSK);
                 if ((txt_nengou.Text != null) && (txt_nengou.Text != "") && (txt_wareki.Text != null) && (txt_wareki.Text != ""))
                 {
-                    int iTemp = WarekiToSeireki(txt_nengou.Text, Int32.Parse(txt_wareki.Text), 0);
+                    int iTemp = WarekiToSeireki(txt_nengou.Text, Int32.Parse(sTimeWareki), 0);
 
                     if (iSK != iTemp)
                     {

@@ -335,7 +335,7 @@ namespace LANROREX
             {
                 if (iGatsu < 12)
                 {
-                    iGengou = 0;
+                    iGengou = 1; //大正
                 }
                 else if (iNichi < 25)
                 {
