@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -47,20 +48,26 @@ namespace LANROREX.Tests
             Ready(form);
         }
 
-        /// <summary>Raises a handler whose task ends with a message box, and pumps until that box is answered.</summary>
+        /// <summary>
+        /// Raises a handler whose task ends with a message box, and pumps until the list is reloaded
+        /// and that task has ended (its box answered): no more pool threads busy than before.
+        /// </summary>
         static List<string> ClickTask(MainForm form, string handler, params DialogResult[] answers)
         {
-            var seen = new HashSet<Form>();
+            int before = BusyPoolThreads();
             return Ui.Dialogs(() =>
             {
                 Ui.Raise(form, handler);
-                Ui.Pump(() =>
-                {
-                    var boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList();
-                    seen.UnionWith(boxes);
-                    return seen.Count > 0 && boxes.Count == 0 && Ui.Get<Button>(form, "btn_Client_new").Enabled;
-                });
+                Ui.Pump(() => Ui.Get<Button>(form, "btn_Client_new").Enabled && BusyPoolThreads() <= before);
             }, answers);
+        }
+
+        static int BusyPoolThreads()
+        {
+            int max, free, io;
+            ThreadPool.GetMaxThreads(out max, out io);
+            ThreadPool.GetAvailableThreads(out free, out io);
+            return max - free;
         }
 
         /// <summary>Raises 履歴 (its list task does not disable the controls) and pumps until the list holds n entries.</summary>
