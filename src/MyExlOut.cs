@@ -157,7 +157,7 @@ namespace LANROREX {
                 // e.g. client 7 becomes List\CL0007\.
                 folder = folder + "\\List\\CL" + lp.iClNo.ToString("d4") + "\\";
                 sRNmPass = folder + "cl.txt";
-                sMaker = "#【リスト";
+                sMaker = "#【リスト0000】#";
             }
             else if (lp.iMode == 500)
             {
