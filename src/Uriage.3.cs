@@ -535,16 +535,16 @@ namespace LANROREX
                 {
                     txt_fax.Text=sBuff;
                 }
+                else if(iCount==29)
+                {
+                    sMeiWork=sBuff;
+                }
                 if(iCount>=29)
                 {
                     break;
                 }
             }
             file.Close();
-            if(sTelWork=="")
-            {
-                sTelWork=sMeiWork;
-            }
             if(sTelWork=="")
             {
                 sTelWork=sMeiWork;

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -840,7 +842,7 @@ namespace LANROREX
             sw.WriteLine(strWK);
 
             i = 0;
-            if (strKaisuu == "") { strKaisuu = "1"; }
+            if (strKaisuu == "") { strKaisuu = iMi.ToString(); }
             for (; ; )
             {
                 strWK = sr1.ReadLine();
@@ -901,6 +903,40 @@ namespace LANROREX
 
             return strFile;
         }
+        // 書面の127項目の名前（SaveZikenbo が書く順）
+        internal static readonly string[] m_sKoumokuMei = {
+            "保存実績S", "印刷実績S", "保存実績R", "印刷実績R", "宛名S", "宛名R", "事件名",
+            "報酬項目1", "報酬項目2", "報酬項目3", "報酬項目4", "報酬項目5",
+            "報酬金額1", "報酬金額2", "報酬金額3", "報酬金額4", "報酬金額5",
+            "報酬記1S", "報酬記2S", "報酬記3S", "報酬記4S", "報酬記5S", "報酬記1R", "報酬記2R", "報酬記3R", "報酬記4R", "報酬記5R",
+            "報酬計", "税", "報酬税込",
+            "実費項目1", "実費項目2", "実費項目3", "実費項目4", "実費項目5", "実費項目6",
+            "実費金額1", "実費金額2", "実費金額3", "実費金額4", "実費金額5", "実費金額6",
+            "実費記1S", "実費記2S", "実費記3S", "実費記4S", "実費記5S", "実費記6S",
+            "実費記1R", "実費記2R", "実費記3R", "実費記4R", "実費記5R", "実費記6R", "実費計",
+            "他項目1", "他項目2", "他項目3", "他金額1", "他金額2", "他金額3",
+            "他記1S", "他記2S", "他記3S", "他記1R", "他記2R", "他記3R", "他計", "合計",
+            "備考1S", "備考2S", "備考1R", "備考2R",
+            "時期名1", "時期金額1", "時期名2", "時期金額2", "時期名3", "時期金額3",
+            "発行年S", "発行月S", "発行日S", "発行年R", "発行月R", "発行日R",
+            "有効月", "期限年", "期限月", "期限日", "課税", "税率", "税処理",
+            "口座11", "口座12", "口座21", "口座22", "有効期限", "負担", "支払期限",
+            "住所", "名称", "代表", "印鑑", "電話", "FAX",
+            "報酬日付1", "報酬日付2", "報酬日付3", "報酬日付4", "報酬日付5",
+            "実費日付1", "実費日付2", "実費日付3", "実費日付4", "実費日付5", "実費日付6",
+            "他日付1", "他日付2", "他日付3",
+            "実費内1", "実費内2", "実費内3", "実費内4", "実費内5", "実費内6", "実費税計", "登録番号" };
+        /// <summary>
+        /// 空の書面（見出しと値のない127項目）を書く。事件簿の新しい事件（mm.txt、sr.txt）と定型ファイルに使う
+        /// </summary>
+        internal static void WriteKaraShomen(StreamWriter sw, string strSiyou)
+        {
+            sw.WriteLine(strSiyou);
+            foreach (string strMei in m_sKoumokuMei)
+            {
+                sw.WriteLine(strMei + ":");
+            }
+        }
         private void btn_print_Click(object sender, EventArgs e)
         {
             if (m_iMode == 510 && CheckBunkatsu() == false) { return; }
@@ -916,6 +952,195 @@ namespace LANROREX
                 {
                     SaveHoushuu();
                 }
+            }
+        }
+        /// <summary>
+        /// 印刷する。印刷ダイアログで印刷したときだけ true（呼出し元が印刷実績を書く）
+        /// </summary>
+        private bool PrintOutSheet()
+        {
+            SetPrintText();
+
+            PrintDocument pd = new PrintDocument();
+            bool bA4 = false;
+            foreach (PaperSize ps in pd.PrinterSettings.PaperSizes)
+            {
+                if (ps.Kind == PaperKind.A4)
+                {
+                    //プリンタでA4サイズが使用できるか
+                    bA4 = true;
+                    pd.DefaultPageSettings.PaperSize = ps;
+                    break;
+                }
+            }
+            if (bA4 == false)
+            {
+                MessageBox.Show("お使いのプリンターは、\n\r選択した用紙サイズに対応していない可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            pd.DocumentName = l_title.Text + "_" + DateTime.Now.ToString("yyyyMMdd");
+            // 余白0：座標は用紙の端から（mm）
+            pd.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+            pd.DefaultPageSettings.PrinterSettings.Copies = 1;
+            pd.PrintPage += new PrintPageEventHandler(this.PrintPage);
+
+            PrintDialog pDlg = new PrintDialog();
+            pDlg.Document = pd;
+            if (pDlg.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            pd.Print();
+            return true;
+        }
+        /// <summary>
+        /// 画面の内容を印刷用の文字列（m_sp_*）と印刷種類に移す。明細・合計・支払時期は定型の退避（SaveStokData）と同じ
+        /// </summary>
+        private void SetPrintText()
+        {
+            string strBun;
+            if (m_iMode == 510)
+            {
+                m_iPrintType = 0;
+                strBun = "お見積り申し上げます。";
+            }
+            else if (m_iMode == 511 || m_iMode == 513 || m_iMode == 515)
+            {
+                m_iPrintType = 1;
+                strBun = "ご請求申し上げます。";
+            }
+            else
+            {
+                m_iPrintType = 2;
+                strBun = "領収いたしました。";
+            }
+            // 支払期限は「発行日より」で有効にしてある請求書だけ
+            m_bp_Kigen = (m_iPrintType == 1 && l_kigen_20.Enabled);
+
+            SaveStokData();
+            m_sp_Title = l_title.Text;
+            m_sp_Atena = txt_client.Text + " " + l_sama.Text;
+            m_sp_Ziken = txt_zikenmei.Text + l_ken.Text + strBun;
+            m_sp_H1_4 = txt_hou_date1.Text;
+            m_sp_H2_4 = txt_hou_date2.Text;
+            m_sp_H3_4 = txt_hou_date3.Text;
+            m_sp_H4_4 = txt_hou_date4.Text;
+            m_sp_H5_4 = txt_hou_date5.Text;
+            m_sp_Z1_4 = txt_zippi_date1.Text;
+            m_sp_Z2_4 = txt_zippi_date2.Text;
+            m_sp_Z3_4 = txt_zippi_date3.Text;
+            m_sp_Z4_4 = txt_zippi_date4.Text;
+            m_sp_Z5_4 = txt_zippi_date5.Text;
+            m_sp_Z6_4 = txt_zippi_date6.Text;
+            m_sp_S1_4 = txt_sonota_date1.Text;
+            m_sp_S2_4 = txt_sonota_date2.Text;
+            m_sp_S3_4 = txt_sonota_date3.Text;
+            m_sp_H_Zei = "（消費税 " + txt_zei.Text + "円）";
+            m_sp_Z_Zei = "（うち消費税 " + txt_uchizei.Text + "円）";
+            m_sp_Total_Zei = "（うち消費税 " + txt_zeigoukei.Text + "円）";
+            // 実費内N（金額が税込み）の行の印
+            m_sp_ZippiKazei1_t = c_zei1.Checked ? "内税" : "";
+            m_sp_ZippiKazei2_t = c_zei2.Checked ? "内税" : "";
+            m_sp_ZippiKazei3_t = c_zei3.Checked ? "内税" : "";
+            m_sp_ZippiKazei4_t = c_zei4.Checked ? "内税" : "";
+            m_sp_ZippiKazei5_t = c_zei5.Checked ? "内税" : "";
+            m_sp_ZippiKazei6_t = c_zei6.Checked ? "内税" : "";
+            // 支払時期（使っていない2・3回目は空）
+            m_sp_Ziki1 = txt_ziki_title1.Text + "：" + txt_ziki_kin1.Text + "円";
+            m_sp_Ziki2 = txt_ziki_title2.Enabled ? txt_ziki_title2.Text + "：" + txt_ziki_kin2.Text + "円" : "";
+            m_sp_Ziki3 = txt_ziki_title3.Enabled ? txt_ziki_title3.Text + "：" + txt_ziki_kin3.Text + "円" : "";
+            m_sp_Day1 = l_hakkoubi.Text + "：" + l_20.Text + txt_hakkou_nen.Text + l_nen.Text + txt_hakkou_gatsu.Text + l_hakkou_gatsu.Text + txt_hakkou_bi.Text + l_hakkou_bi.Text;
+            m_sp_Day2 = "お支払期限：" + l_kigen_20.Text + txt_kigen_nen.Text + l_kigen_nen.Text + txt_kigen_gatsu.Text + l_kigen_gatsu.Text + txt_kigen_bi.Text + l_kigen_bi.Text;
+            m_sp_Yuukou = "";
+            if (txt_mitsumorikigen.Enabled && txt_mitsumorikigen.Text != "")
+            {
+                m_sp_Yuukou = "有効期限：" + ll_kigen.Text + txt_mitsumorikigen.Text + l_kagetsuyuukou.Text;
+            }
+            // 使わない口座はちょうど " "（振込の行と印影の位置が詰まる）
+            m_sp_Kouza1 = txt_kouza1_number.Text + " " + txt_kouza1_meigi.Text;
+            m_sp_Kouza2 = txt_kouza2_number.Text + " " + txt_kouza2_meigi.Text;
+            m_sp_Futan = c_heishafutan.Checked ? l_tesuuryou.Text + c_heishafutan.Text : "";
+            m_sp_Zibun1 = txt_jyusho.Text;
+            m_sp_Zibun2 = txt_meishou.Text + "　" + txt_daihyou.Text;
+            m_sp_Zibun3 = "TEL " + txt_tel.Text + "　FAX " + txt_fax.Text;
+            m_sp_Tourokunum = txt_tourokunum.Text != "" ? l_tourokunum.Text + txt_tourokunum.Text : "";
+            // 印紙税の欄は課税の領収書だけ
+            m_sp_Inshizei1 = (m_iPrintType == 2 && r_kazei.Checked) ? "収入印紙" : "";
+            m_sp_Inshizei2 = "";
+        }
+        private void PrintPage(object sender, PrintPageEventArgs e)
+        {
+            // プリンタの1mmあたりのドット数。以後の座標はmm
+            double dPrintUnitX = e.Graphics.DpiX / 25.4;
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+
+            DrawLineHyou(e);
+            if (m_sp_Inshizei1 != "")
+            {
+                DrawLineInshizei(e);
+            }
+
+            // 幅を決めない配置はこの lp の幅のまま。GetLayout* には毎回この lp を渡す
+            LayoutParameter lp;
+            lp.iFontMax = 11;
+            lp.x = 0;
+            lp.y = 0;
+            lp.sOutput = "";
+            lp.dMaxWidthPxl = 150 * dPrintUnitX;
+            LayoutParameter p;
+
+            for (int i = 0; i < 77; i++)
+            {
+                p = GetLayoutKoumoku(lp, dPrintUnitX, i);
+                if (p.sOutput != "")
+                {
+                    PrintOut(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
+                }
+            }
+            p = GetLayoutAtena(lp, dPrintUnitX);
+            PrintOutUnderline(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
+            for (int i = 0; i < 19; i++)
+            {
+                p = GetLayoutKingaku(lp, dPrintUnitX, i);
+                if (p.sOutput != "")
+                {
+                    PrintOutRight(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
+                }
+            }
+            // 下の欄：見積書、請求書（口座なしは現金）、領収書。印紙税の欄もここ
+            for (int i = 0; i < 10; i++)
+            {
+                if (m_iPrintType == 0)
+                {
+                    p = GetLayoutMitsumori(lp, dPrintUnitX, i);
+                }
+                else if (m_iPrintType == 1 && (m_sp_Kouza1 != " " || m_sp_Kouza2 != " "))
+                {
+                    p = GetLayoutSeikyuuFrikomi(lp, dPrintUnitX, i);
+                }
+                else if (m_iPrintType == 1)
+                {
+                    p = GetLayoutSeikyuuGenkin(lp, dPrintUnitX, i);
+                }
+                else
+                {
+                    p = GetLayoutRyoushu(lp, dPrintUnitX, i);
+                }
+                if (p.sOutput != "")
+                {
+                    PrintOut(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
+                }
+                p = GetLayoutInshizei(lp, dPrintUnitX, i);
+                if (p.sOutput != "")
+                {
+                    PrintOut(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
+                }
+            }
+
+            e.HasMorePages = false;
+            // 印影は最後
+            if (r_inari.Checked)
+            {
+                DrawInei(e);
             }
         }
         private bool CheckBunkatsu()

@@ -53,11 +53,150 @@ namespace LANROREX
 			InitializeComponent();
 		}
 
-		// PENDING(issue 8)
-		private void Uriage_Load(object sender, EventArgs e) { throw new NotImplementedException(); }
-		private void Uriage_FormClosing(object sender, FormClosingEventArgs e) { throw new NotImplementedException(); }
-		private void btn_touroku_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-		private bool PrintOutSheet() { throw new NotImplementedException(); }
+		/// <summary>
+		/// 書面（510:見積書、511/513/515:請求書1～3、512/514/516:領収書1～3）に合わせて画面を整え、
+		/// 事件フォルダの書面を読み込む
+		/// </summary>
+		private void Uriage_Load(object sender, EventArgs e)
+		{
+			bool bSeikyu = !(m_iMode == 512 || m_iMode == 514 || m_iMode == 516);
+			bool bMitsumori = (m_iMode == 510);
+			bool bSeikyusho = (bSeikyu && !bMitsumori);
+			if (bMitsumori)
+			{
+				l_title.Text = "見積書";
+			}
+			else if (bSeikyusho)
+			{
+				l_title.Text = "請求書";
+			}
+			else
+			{
+				l_title.Text = "領収書";
+			}
+			// 定型（#【M】#）は見積書だけ。請求書・領収書では同じ場所に「見積書をコピー」
+			num_teikei.Visible = bMitsumori;
+			btn_teikei.Visible = bMitsumori;
+			btn_mitusmori_copy.Visible = !bMitsumori;
+			// 同じ場所に、見積書は有効期限、請求書は支払期限、領収書はどちらもなし
+			ll_kigen.Visible = bSeikyu;
+			txt_mitsumorikigen.Visible = bMitsumori;
+			l_kagetsuyuukou.Visible = bMitsumori;
+			l_kigen_20.Visible = bSeikyusho;
+			txt_kigen_nen.Visible = bSeikyusho;
+			l_kigen_nen.Visible = bSeikyusho;
+			txt_kigen_gatsu.Visible = bSeikyusho;
+			l_kigen_gatsu.Visible = bSeikyusho;
+			txt_kigen_bi.Visible = bSeikyusho;
+			l_kigen_bi.Visible = bSeikyusho;
+			// 振込口座・手数料・支払期限は請求書、印紙税は領収書
+			txt_kouza1_number.Enabled = bSeikyusho;
+			txt_kouza1_meigi.Enabled = bSeikyusho;
+			txt_kouza2_number.Enabled = bSeikyusho;
+			txt_kouza2_meigi.Enabled = bSeikyusho;
+			c_heishafutan.Enabled = bSeikyusho;
+			txt_hyoujunnkigen.Enabled = bSeikyusho;
+			g_inshizei.Enabled = !bSeikyu;
+
+			// LoadUserAtena は発行者欄を消すので、書面の読込より前
+			LoadUserAtena();
+			LoadSaveData(bSeikyu, 0);
+			// 保存実績（S は0行目、R は2行目）が空なら、まだ保存していない書面
+			string[] sGyou = File.ReadAllLines(DirFileInit(true), Encoding.GetEncoding("shift_jis"));
+			string sSiyou = "#【M】#";
+			if (!bMitsumori)
+			{
+				sSiyou = "#【SR" + ((m_iMode - 509) / 2).ToString() + "】#";
+			}
+			int iHozon = Array.IndexOf(sGyou, sSiyou) + (bSeikyu ? 1 : 3);
+			if (ItemFromLine(sGyou[iHozon], ":") == "")
+			{
+				LoadYokuTukauData();
+				SetToday();
+			}
+			// 読み込んだ支払時期2・3に合わせて②③のボタン
+			btn_ziki3.Enabled = txt_ziki_title2.Enabled;
+			btn_ziki2.Enabled = !txt_ziki_title3.Enabled;
+			LoadComboBasho();
+
+			// 定型ファイルは num_teikei で確認なしに開くので、無ければ空で作る
+			string sTeikei = m_DataSeteiKaisou + "\\User\\ZK\\TK";
+			Directory.CreateDirectory(sTeikei);
+			for (int i = 0; i < 100; i++)
+			{
+				string sFile = sTeikei + "\\" + i.ToString("d2") + ".txt";
+				if (!File.Exists(sFile))
+				{
+					StreamWriter sw = new StreamWriter(sFile, false, Encoding.GetEncoding("shift_jis"));
+					WriteKaraShomen(sw, "#【M】#");
+					sw.Close();
+				}
+			}
+
+			// 印影の画像（init.txt の6行目「IneiDir:」）
+			StreamReader sr = new StreamReader(m_DataSeteiKaisou + "\\init.txt", Encoding.GetEncoding("shift_jis"));
+			string sLine = "";
+			for (int i = 0; i < 6; i++)
+			{
+				sLine = sr.ReadLine();
+			}
+			sr.Close();
+			m_sIneiPath = ItemFromLine(sLine, ":");
+			g_in.Enabled = File.Exists(m_sIneiPath);
+
+			m_bHenkou = false;
+		}
+
+		/// <summary>
+		/// 閉じる前の保存確認（キャンセルなら閉じない）
+		/// </summary>
+		private void Uriage_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			int iCheck = CheckSave();
+			if (iCheck == -1)
+			{
+				e.Cancel = true;
+			}
+			else if (iCheck == 1)
+			{
+				SaveZikenbo(false, -1);
+			}
+		}
+
+		/// <summary>
+		/// 設定・表示を「よく使う」（User\ZK\yk.txt）として登録する。LoadYokuTukauData が読む順
+		/// </summary>
+		private void btn_touroku_Click(object sender, EventArgs e)
+		{
+			string[] sKoumoku = {
+				"保存実績:1",
+				"課税:" + (r_kazei.Checked ? "1" : "0"),
+				"税率:" + txt_parsent.Text,
+				"税処理:" + (r_kirisute.Checked ? "sute" : (r_shishagonyu.Checked ? "si" : "age")),
+				"口座11:" + txt_kouza1_number.Text,
+				"口座12:" + txt_kouza1_meigi.Text,
+				"口座21:" + txt_kouza2_number.Text,
+				"口座22:" + txt_kouza2_meigi.Text,
+				"有効期限:" + txt_mitsumorikigen.Text,
+				"負担:" + (c_heishafutan.Checked ? "1" : "0"),
+				"支払期限:" + txt_hyoujunnkigen.Text,
+				"住所:" + txt_jyusho.Text,
+				"名称:" + txt_meishou.Text,
+				"代表:" + txt_daihyou.Text,
+				"印鑑:" + (r_inari.Checked ? "1" : "0"),
+				"電話:" + txt_tel.Text,
+				"FAX:" + txt_fax.Text,
+				"登録番号:" + txt_tourokunum.Text };
+			Directory.CreateDirectory(m_DataSeteiKaisou + "\\User\\ZK");
+			StreamWriter sw = new StreamWriter(m_DataSeteiKaisou + "\\User\\ZK\\yk.txt", false, Encoding.GetEncoding("shift_jis"));
+			sw.WriteLine("#【ヨクツカウ】#");
+			foreach (string s in sKoumoku)
+			{
+				sw.WriteLine(s);
+			}
+			sw.Close();
+			MessageBox.Show("保存しました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+		}
 
 		/// <summary>
 		/// Fills the form from a saved record. bSeikyu picks which of two stored copies of some
@@ -550,6 +689,12 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						// まだ保存していない書面の空の時期金額は画面の初期値に。空のままでは計算（btn_ziki2/3、
+						// CheckBunkatsu、TotalZei の税率）で例外になる
+						if (value == "")
+						{
+							value = "0";
+						}
 						txt_ziki_kin1.Text = value;
 					}
 				}
@@ -576,6 +721,10 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						if (value == "")
+						{
+							value = "0";
+						}
 						txt_ziki_kin2.Text = value;
 					}
 				}
@@ -600,6 +749,10 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						if (value == "")
+						{
+							value = "0";
+						}
 						txt_ziki_kin3.Text = value;
 						// A type 2 template ends at field 78. Stopping here leaves the issue date,
 						// tax, account and sender fields as they were before the load.
@@ -708,6 +861,11 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						// 空の税率も画面の初期値に
+						if (value == "")
+						{
+							value = "10";
+						}
 						txt_parsent.Text = value;
 					}
 				}
@@ -976,7 +1134,7 @@ namespace LANROREX
 
 		/// <summary>
 		/// Loads common defaults from yk.txt, if that file exists. The first line is skipped, and
-		/// the next 17 lines are read in order as fields 0 to 16. Field 0 is read but never
+		/// the next 18 lines are read in order as fields 0 to 17. Field 0 is read but never
 		/// applied.
 		/// </summary>
 		private void LoadYokuTukauData()
@@ -1097,7 +1255,7 @@ namespace LANROREX
 					txt_tourokunum.Text = text;
 				}
 				num++;
-				// Exactly 17 lines are read after the header. A shorter file passes null to
+				// Exactly 18 lines are read after the header. A shorter file passes null to
 				// ItemFromLine.
 				if (num >= 18)
 				{
@@ -1750,7 +1908,7 @@ namespace LANROREX
 
 		private void txt_zei_Leave(object sender, EventArgs e)
 		{
-			txt_zei.Text = AddComma(txt_zei.Text);
+			txt_zei.Text = AddCommaMainasutaiou(txt_zei.Text);
 			double num;
 			// The boxes hold comma-formatted text. double.Parse with the current culture accepts
 			// group separators such as "1,234", but any other non-numeric text throws.
