@@ -23,7 +23,7 @@ namespace LANROREX
 		/// <summary>
 		/// Taxes the amount in txt_hou_kei at the rate in txt_parsent, rounds the tax with the
 		/// selected rule, and shows both the tax and the amount plus tax with separators. Example:
-		/// 12,345 at 10 gives 1,234.5, which becomes 1,234 when truncated, 1,234 when rounded and
+		/// 12,345 at 10 gives 1,234.5, which becomes 1,234 when truncated, 1,235 when rounded and
 		/// 1,235 when rounded up.
 		/// </summary>
 		private void TotalZei()
@@ -50,9 +50,8 @@ namespace LANROREX
 				dZei = Math.Floor(dZei);
 			}
 			else if (this.r_shishagonyu.Checked) {
-				// Math.Round without a mode rounds halves to the even neighbour, so 2.5 becomes 2
-				// and 3.5 becomes 4.
-				dZei = Math.Round(dZei);
+				// 四捨五入：端数0.5は切上げ（Math.Round の既定は偶数への丸めで、2.5 が 2 になる）
+				dZei = Math.Round(dZei, MidpointRounding.AwayFromZero);
 			}
 			else if (this.r_kiriage.Checked) {
 				dZei = Math.Ceiling(dZei);

@@ -1035,7 +1035,7 @@ namespace LANROREX
             m_sp_S2_4 = txt_sonota_date2.Text;
             m_sp_S3_4 = txt_sonota_date3.Text;
             m_sp_H_Zei = "（消費税 " + txt_zei.Text + "円）";
-            m_sp_Z_Zei = "（うち消費税 " + txt_uchizei.Text + "円）";
+            m_sp_Z_Zei = (txt_uchizei.Text == "" || txt_uchizei.Text == "0") ? "" : "（うち消費税 " + txt_uchizei.Text + "円）";
             m_sp_Total_Zei = "（うち消費税 " + txt_zeigoukei.Text + "円）";
             // 実費内N（金額が税込み）の行の印
             m_sp_ZippiKazei1_t = c_zei1.Checked ? "内税" : "";
