@@ -81,6 +81,7 @@ namespace LANROREX
         private string m_sKaisha = "";
         private string m_sTantou = "";
         private string m_sTel = "";
+        private string m_sTel_stok = "";
         private string m_sKeitai = "";
         private string m_s_sPsot = "";
         private string m_s_sP1 = "";
@@ -95,6 +96,7 @@ namespace LANROREX
         private string m_s_sKaisha = "";
         private string m_s_sTantou = "";
         private string m_s_sTel = "";
+        private string m_s_sTel_stok = "";
         private string m_s_sKeitai = "";
 
         public Atena()
@@ -746,7 +748,7 @@ namespace LANROREX
                     txt_tel.Text = sBuff;
                     // Kept apart from the textbox so that the mobile checkbox can switch back to
                     // this number.
-                    m_sTel = sBuff;
+                    m_sTel_stok = sBuff;
                 }
                 else if (i == 29)
                 {
@@ -1165,7 +1167,7 @@ namespace LANROREX
                 else if (i == 27)
                 {
                     txt_s_tel.Text = sBuff;
-                    m_s_sTel = sBuff;
+                    m_s_sTel_stok = sBuff;
                 }
                 else if (i == 29)
                 {
@@ -1202,6 +1204,7 @@ namespace LANROREX
         /// </summary>
         private void btn_done_atena_Click(object sender, EventArgs e)
         {
+            if (!CheckSelectList()) return;
             ClearPrintText();
             SetPrintText();
             // Throws if no font is selected. InitComboBox selects the first font on load.
@@ -1268,6 +1271,7 @@ namespace LANROREX
         /// </summary>
         private void DrawPreview()
         {
+            if (!CheckSelectList()) return;
             btn_back.Visible = false;
             ClearPrintText();
             SetPrintText();
@@ -1373,10 +1377,11 @@ namespace LANROREX
             m_sPsot = txt_post.Text;
             if (m_iType == 1)
             {
-                // The postal code is split only when it is 1 to 8 characters long. Index 3 is
-                // skipped as the separator, so "123-4567" gives 1,2,3,4,5,6,7. Inputs shorter than
-                // 8 characters throw on Substring.
-                if ((m_sPsot.Length < 9) && (m_sPsot != ""))
+                // The postal code is split only when it is 8 characters long. Index 3 is skipped
+                // as the separator, so "123-4567" gives 1,2,3,4,5,6,7. "1234567" gets its
+                // separator first; other lengths leave the boxes empty.
+                if (m_sPsot.Length == 7) m_sPsot = m_sPsot.Insert(3, "-");
+                if (m_sPsot.Length == 8)
                 {
                     m_sP1 = m_sPsot.Substring(0, 1);
                     m_sP2 = m_sPsot.Substring(1, 1);
@@ -1478,7 +1483,8 @@ namespace LANROREX
             m_s_sPsot = txt_s_post.Text;
             if (m_iType == 1)
             {
-                if ((m_s_sPsot.Length < 9) && (m_s_sPsot != ""))
+                if (m_s_sPsot.Length == 7) m_s_sPsot = m_s_sPsot.Insert(3, "-");
+                if (m_s_sPsot.Length == 8)
                 {
                     m_s_sP1 = m_s_sPsot.Substring(0, 1);
                     m_s_sP2 = m_s_sPsot.Substring(1, 1);
@@ -2267,7 +2273,7 @@ namespace LANROREX
             }
             else
             {
-                txt_tel.Text = m_sTel;
+                txt_tel.Text = m_sTel_stok;
             }
         }
 
@@ -2279,7 +2285,7 @@ namespace LANROREX
             }
             else
             {
-                txt_s_tel.Text = m_s_sTel;
+                txt_s_tel.Text = m_s_sTel_stok;
             }
         }
 

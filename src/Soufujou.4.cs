@@ -566,7 +566,7 @@ namespace LANROREX
 			LP.x = xpos;
 			LP.y  =62-d;
 			LP.sOutput = m_sMail;
-			if(LP.sOutput != "") 
+			if(LP.sOutput != "Mail：") 
 			{
 				PrintOutRight(LP.iFontMax, LP.sOutput, PxlPerMmX, LP.dMaxWidthPxl, LP.x, LP.y, e);
 			}
@@ -666,7 +666,7 @@ namespace LANROREX
 			LP.x = xpos;
 			LP.y = 62-d;
 			LP.sOutput = m_sMail;
-			if(LP.sOutput != "") 
+			if(LP.sOutput != "Mail：") 
 			{
 				PrintOutRight(LP.iFontMax, LP.sOutput, PxlPerMmX, LP.dMaxWidthPxl, LP.x, LP.y, e);
 			}

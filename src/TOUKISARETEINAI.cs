@@ -1561,7 +1561,7 @@ namespace LANROREX
 
 		/// <summary>
 		/// The Western year must be exactly four digits. Full-width digits are accepted through
-		/// ConvertToHankaku. An empty field passes the digit check but fails the length check.
+		/// ConvertToHankaku. An empty field passes both checks.
 		/// </summary>
 		private void txt_seireki_Leave(object sender, EventArgs e)
 		{
@@ -1571,7 +1571,7 @@ namespace LANROREX
 				this.txt_seireki.Text = "";
 				return;
 			}
-			if (this.txt_seireki.Text.Length != 4)
+			if (this.txt_seireki.Text != "" && this.txt_seireki.Text.Length != 4)
 			{
 				MessageBox.Show("西暦の桁数に誤りがあります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				this.txt_seireki.Text = "";
@@ -1688,26 +1688,25 @@ namespace LANROREX
 		}
 
 		/// <summary>
-		/// Alternately stashes the domicile fields into the m_hon_* members and clears them, then
-		/// restores them. SetPrintText later overwrites those members from the text boxes, so
-		/// stashed values are not printed.
+		/// Alternately stashes the domicile fields into the m_hon_*_stok members and clears them,
+		/// then restores them. Printing reads the text boxes, so stashed values are not printed.
 		/// </summary>
 		private void ll_honseki_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			if (this.m_bHonseki)
 			{
-				this.m_hon_Todoufuken = this.txt_hon_todoufuken.Text;
-				this.m_hon_Shichouson = this.txt_hon_shichouson.Text;
-				this.m_hon_Ika = this.txt_hon_ika.Text;
+				this.m_hon_Todoufuken_stok = this.txt_hon_todoufuken.Text;
+				this.m_hon_Shichouson_stok = this.txt_hon_shichouson.Text;
+				this.m_hon_Ika_stok = this.txt_hon_ika.Text;
 				this.txt_hon_todoufuken.Text = "";
 				this.txt_hon_shichouson.Text = "";
 				this.txt_hon_ika.Text = "";
 				this.m_bHonseki = false;
 				return;
 			}
-			this.txt_hon_todoufuken.Text = this.m_hon_Todoufuken;
-			this.txt_hon_shichouson.Text = this.m_hon_Shichouson;
-			this.txt_hon_ika.Text = this.m_hon_Ika;
+			this.txt_hon_todoufuken.Text = this.m_hon_Todoufuken_stok;
+			this.txt_hon_shichouson.Text = this.m_hon_Shichouson_stok;
+			this.txt_hon_ika.Text = this.m_hon_Ika_stok;
 			this.m_bHonseki = true;
 		}
 
@@ -2371,6 +2370,12 @@ namespace LANROREX
 		public string m_hon_Shichouson;
 
 		public string m_hon_Ika;
+
+		public string m_hon_Todoufuken_stok;
+
+		public string m_hon_Shichouson_stok;
+
+		public string m_hon_Ika_stok;
 
 		public string m_sFri_d;
 
