@@ -26,7 +26,7 @@ namespace LANROREX.Tests
                 new[] { ":", "12sheet:1", ":", "ExceloutDir:", "ExceloutFile:", "IneiDir:" }, Ui.Sjis);
 
             var form = new MyExlOut { m_iMode = 400, m_iClNo = 0, m_DataSeteiKaisou = data };
-            form.Show();
+            Ui.Show(form);
             Ui.Pump(() => Ui.Get<CheckedListBox>(form, "chListBox_Client").Items.Count == 2
                 && Ui.Get<CheckedListBox>(form, "chListBox_myself").Items.Count == 2
                 && Ui.Get<Button>(form, "btn_exe").Enabled);

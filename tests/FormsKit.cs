@@ -37,23 +37,9 @@ namespace LANROREX.Tests
         /// <summary>Shows a form set up as its opener does and waits until its list is loaded.</summary>
         public static T Shown<T>(T form, string printButton, string list) where T : Form
         {
-            OwnThread(form);
-            form.Show();
+            Ui.Show(form);
             Ui.Pump(() => Ui.Get<Button>(form, printButton).Enabled && Ui.Get<ListBox>(form, list).SelectedIndex == 0);
             return form;
-        }
-
-        /// <summary>
-        /// Mono raises Load inside CreateHandle before it records the creating thread, so the list
-        /// Task each form starts in Load finds InvokeRequired false and runs its "Invoke"d UI code
-        /// on the pool thread, racing this one (seen: every list_atena selection ran off the UI
-        /// thread, a recipient printed with half of another record's fields, GLib heap warnings).
-        /// Recording the thread first, as .NET's InvokeRequired would know it, keeps those calls
-        /// on the UI thread.
-        /// </summary>
-        public static void OwnThread(Form form)
-        {
-            typeof(Control).GetField("creator_thread", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, Thread.CurrentThread);
         }
 
         public static string Text(Form f, string name) { return Ui.Get<Control>(f, name).Text; }

@@ -19,7 +19,7 @@ namespace LANROREX.Tests
         {
             Ui.FreshData();
             var form = new MainForm();
-            form.Show();
+            Ui.Show(form);
             Ui.Pump(() => Ui.Get<Button>(form, "btn_Client_new").Enabled);
             return form;
         }

@@ -16,7 +16,7 @@ namespace LANROREX.Tests
         static MainForm Start()
         {
             var form = new MainForm();
-            form.Show();
+            Ui.Show(form);
             Ready(form);
             return form;
         }

@@ -12,7 +12,7 @@ namespace LANROREX.Tests
             string data = Ui.FreshData();
             using (var form = new MainForm())
             {
-                form.Show();
+                Ui.Show(form);
                 Ui.Pump(() => Ui.Get<Button>(form, "btn_Client_new").Enabled);
 
                 Assert.Equal("取引先リスト", Ui.Get<Label>(form, "l_title").Text);

@@ -15,8 +15,7 @@ namespace LANROREX.Tests
         static Soufujou Open(string data, int mode, int type, params DialogResult[] answers)
         {
             var form = new Soufujou { m_DataSeteiKaisou = data, m_iSoufuType = type, m_iMode = mode, m_iClNo = 1 };
-            FormsKit.OwnThread(form);
-            Ui.Dialogs(() => { form.Show(); Ui.Idle(); }, answers);
+            Ui.Dialogs(() => { Ui.Show(form); Ui.Idle(); }, answers);
             // A saved よく使う sender leaves the sender list unselected.
             bool yoku = (bool)Ui.Call(form, "GetYokuTsukau", type == 1);
             var from = Ui.Get<ComboBox>(form, "com_sashidashi");

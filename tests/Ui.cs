@@ -27,6 +27,20 @@ namespace LANROREX.Tests
             return dir;
         }
 
+        /// <summary>
+        /// Shows a form as its opener does. Mono raises Load inside CreateHandle before it records
+        /// the creating thread, so a list Task started in Load finds InvokeRequired false and runs
+        /// its "Invoke"d UI code on the pool thread, racing this one (seen: list selections off the
+        /// UI thread, a record printed with half of another's fields, GLib heap warnings).
+        /// Recording the thread first, as .NET's InvokeRequired would know it, keeps those calls on
+        /// the UI thread.
+        /// </summary>
+        public static void Show(Form form)
+        {
+            typeof(Control).GetField("creator_thread", All).SetValue(form, Thread.CurrentThread);
+            form.Show();
+        }
+
         public static Encoding Sjis { get { return Encoding.GetEncoding("shift_jis"); } }
 
         /// <summary>Processes window messages until the condition holds; fails after the timeout.</summary>

@@ -37,7 +37,7 @@ namespace LANROREX.Tests
         {
             using (var zk = new Zikenbo { m_iMode = 500, m_DataSeteiKaisou = data })
             {
-                zk.Show();
+                Ui.Show(zk);
                 Ui.Get<TextBox>(zk, "txt_zikenmei").Text = name;
                 Ui.Raise(zk, "btn_new_Click");
                 string folder = Ui.Get<List<string>>(zk, "m_lZiken")[Ui.Get<ListBox>(zk, "lBox_Ziken").SelectedIndex] + "\\";
@@ -49,7 +49,7 @@ namespace LANROREX.Tests
         public static Uriage Open(string data, string folder, int mode)
         {
             var u = new Uriage { m_iMode = mode, m_DataSeteiKaisou = data, m_ZikenboKaisou = folder };
-            u.Show();
+            Ui.Show(u);
             Ui.Pump(() => Ui.Get<Button>(u, "btn_save").Enabled);
             return u;
         }
@@ -164,7 +164,7 @@ namespace LANROREX.Tests
             string data = CaseKit.Data();
             using (var zk = new Zikenbo { m_iMode = 500, m_DataSeteiKaisou = data })
             {
-                zk.Show();
+                Ui.Show(zk);
                 var list = Ui.Get<ListBox>(zk, "lBox_Ziken");
                 foreach (string name in new[] { "相続登記", "会社設立" })
                 {
@@ -218,7 +218,7 @@ namespace LANROREX.Tests
             string data = CaseKit.Data();
             using (var zk = new Zikenbo { m_iMode = 500, m_DataSeteiKaisou = data })
             {
-                zk.Show();
+                Ui.Show(zk);
                 Assert.Equal(new[] { "事件名を入力してください。" }, Ui.Dialogs(() => Ui.Raise(zk, "btn_new_Click")));
                 Assert.False(Directory.Exists(Path.Combine(data, "User", "ZK")));
                 Assert.False(Ui.Get<GroupBox>(zk, "g_shomen").Enabled);
@@ -239,7 +239,7 @@ namespace LANROREX.Tests
             File.Copy(Path.Combine(data, "User\\ZK\\2023\\02\\00\\zk.txt"), Path.Combine(data, "User", "ZK", DateTime.Now.Year.ToString(), DateTime.Now.Month.ToString("d2"), "00", "zk.txt"));
             using (var zk = new Zikenbo { m_iMode = 500, m_DataSeteiKaisou = data })
             {
-                zk.Show();
+                Ui.Show(zk);
                 Ui.Get<TextBox>(zk, "txt_zikenmei").Text = "新件";
                 Ui.Raise(zk, "btn_new_Click");
                 var items = Ui.Get<ListBox>(zk, "lBox_Ziken").Items.Cast<string>().Select(s => s.Substring(0, 10)).ToArray();
