@@ -28,6 +28,7 @@ namespace LANROREX
             this.btn_ryoushu2 = new System.Windows.Forms.Button();
             this.btn_seikyu3 = new System.Windows.Forms.Button();
             this.btn_ryoushu3 = new System.Windows.Forms.Button();
+            this.btn_back = new System.Windows.Forms.Button();
             this.g_shomen.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -170,11 +171,22 @@ namespace LANROREX
             this.btn_ryoushu3.UseVisualStyleBackColor = true;
             this.btn_ryoushu3.Click += new System.EventHandler(this.btn_shomen_Click);
             // 
+            // btn_back
+            // 
+            this.btn_back.Location = new System.Drawing.Point(654, 4);
+            this.btn_back.Name = "btn_back";
+            this.btn_back.Size = new System.Drawing.Size(120, 38);
+            this.btn_back.TabIndex = 6;
+            this.btn_back.Text = "戻る";
+            this.btn_back.UseVisualStyleBackColor = true;
+            this.btn_back.Click += new System.EventHandler(this.btn_back_Click);
+            // 
             // Zikenbo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 22F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(790, 576);
+            this.Controls.Add(this.btn_back);
             this.Controls.Add(this.g_shomen);
             this.Controls.Add(this.btn_new);
             this.Controls.Add(this.txt_zikenmei);
@@ -197,6 +209,7 @@ namespace LANROREX
         private System.Windows.Forms.Label l_zikenmei;
         private System.Windows.Forms.TextBox txt_zikenmei;
         private System.Windows.Forms.Button btn_new;
+        private System.Windows.Forms.Button btn_back;
         private System.Windows.Forms.GroupBox g_shomen;
         private System.Windows.Forms.Button btn_mitsumori;
         private System.Windows.Forms.Button btn_seikyu1;

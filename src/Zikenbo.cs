@@ -127,5 +127,10 @@ namespace LANROREX
             lBox_Ziken.Items[iIndex] = ZikenLine(m_lZiken[iIndex]);
             lBox_Ziken.SelectedIndex = iIndex;
         }
+
+        private void btn_back_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }
