@@ -1106,7 +1106,7 @@ namespace LANROREX
                     PrintOutRight(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
                 }
             }
-            // 下の欄：見積書、請求書（口座なしは現金）、領収書。印紙税の欄もここ
+            // 下の欄：見積書、請求書（口座なしは現金）、領収書
             for (int i = 0; i < 10; i++)
             {
                 if (m_iPrintType == 0)
@@ -1129,6 +1129,10 @@ namespace LANROREX
                 {
                     PrintOut(p.iFontMax, p.sOutput, dPrintUnitX, p.dMaxWidthPxl, p.x, p.y, e);
                 }
+            }
+            // 印紙税の欄の2行
+            for (int i = 0; i < 2; i++)
+            {
                 p = GetLayoutInshizei(lp, dPrintUnitX, i);
                 if (p.sOutput != "")
                 {
