@@ -22,6 +22,10 @@ namespace LANROREX.Tests
         /// <summary>The program's data folder (MainForm puts Data beside the program), emptied.</summary>
         public static string FreshData()
         {
+            // The last test's fonts are finalized now, while nothing draws: libgdiplus may abort with
+            // "double free" when a Font finalizer runs beside drawing (seen in GdipDeleteFont).
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
             return dir;
