@@ -110,6 +110,11 @@ namespace LANROREX
         /// items already loaded.
         /// </summary>
         private bool m_bFirst = true;
+        /// <summary>
+        /// Whether c_sashidashi (not its disabled stand-in) is the one shown, kept while the
+        /// preview hides both.
+        /// </summary>
+        private bool m_bSashidashiShown = true;
 
         private void Atena_Load(object sender, EventArgs e)
         {
@@ -2224,29 +2229,29 @@ namespace LANROREX
 
         /// <summary>
         /// true shows the edit controls. false hides them and shows the preview and cancel button
-        /// instead. The last two controls always take the opposite state.
+        /// instead. The last two controls always take the opposite state. Of each check box and
+        /// its disabled stand-in, true shows only the one that the chosen paper showed.
         /// </summary>
         private void ShowView(bool bNomal)
         {
+            if (c_sashidashi.Visible || c_sashidashi_dummy.Visible)
+            {
+                m_bSashidashiShown = c_sashidashi.Visible;
+            }
             btn_back.Visible = bNomal;
             r_naga3.Visible = bNomal;
             r_hagaki.Visible = bNomal;
             r_12sheet.Visible = bNomal;
             c_tate.Visible = bNomal;
-            c_tate_dummy.Visible = bNomal;
-            c_tate.Visible = bNomal;
-            c_tate_dummy.Visible = bNomal;
+            c_tate_dummy.Visible = false;
             c_nenga.Visible = bNomal;
             l_12start.Visible = bNomal;
             num_12start.Visible = bNomal;
 
             line.Visible = bNomal;
 
-            c_sashidashi.Visible = bNomal;
-            c_sashidashi_dummy.Visible = bNomal;
-
-            c_sashidashi.Visible = bNomal;
-            c_sashidashi_dummy.Visible = bNomal;
+            c_sashidashi.Visible = bNomal && m_bSashidashiShown;
+            c_sashidashi_dummy.Visible = bNomal && !m_bSashidashiShown;
 
             l_font.Visible = bNomal;
             cmb_font.Visible = bNomal;

@@ -990,6 +990,7 @@ namespace LANROREX
             txt_hou_frigana1.Visible = true;
             txt_hou_frigana2.Visible = true;
             // 法人名
+            l_houzinmei.Text = "法人名";
             l_houzinmei.Visible = true;
             txt_houzinmei1.Visible = true;
             txt_houzinmei2.Visible = true;
@@ -1133,8 +1134,7 @@ namespace LANROREX
             {
                 btn_ToSeireki3.Enabled = true;
                 btn_ToWareki3.Enabled = true;
-                // The copy button stays disabled in editable modes as well.
-                btn_setsuritsu_copy.Enabled = false;
+                btn_setsuritsu_copy.Enabled = true;
             }
 
             l_houzin_no.Visible = true;

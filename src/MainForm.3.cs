@@ -71,11 +71,13 @@ namespace LANROREX
                 r_shubetsu2.Enabled = true;
             }
             // 法人名フリガナ
+            l_hou_furigana.Visible = true;
             txt_hou_frigana1.Visible = true;
             txt_hou_frigana2.Visible = true;
             // 法人名
             l_houzinmei.Text = "屋号";
             ll_houzinmei.Text = "法人名";
+            ll_houzinmei.Visible = true;
             txt_houzinmei1.Visible = true;
             txt_houzinmei2.Visible = true;
             if (iMode == 16 || iMode == 116)
@@ -225,6 +227,17 @@ namespace LANROREX
             {
                 ll_houzin_no.Enabled = true;
             }
+            // 本籍
+            l_honseki.Visible = true;
+            l_hon_todoufuken.Visible = true;
+            txt_hou_todoufuken.Visible = true;
+            l_hou_shichouson.Visible = true;
+            txt_hou_shichouson.Visible = true;
+            l_hon_banchi.Visible = true;
+            txt_hon_banchi.Visible = true;
+            l_hon_chouban.Visible = true;
+            txt_hon_chouban.Visible = true;
+            btn_jyuusho_copy.Visible = true;
             if (iMode == 16 || iMode == 116)
             {
                 btn_jyuusho_copy.Enabled = false;
@@ -245,6 +258,18 @@ namespace LANROREX
             {
                 ll_url.Enabled = true;
             }
+            ll_url.Location = new System.Drawing.Point(10, 408);
+            txt_url.Location = new System.Drawing.Point(89, 404);
+            btn_hp_kidou.Location = new System.Drawing.Point(488, 404);
+            // 備考
+            l_bikou.Visible = true;
+            txt_bikou.Visible = true;
+            l_bikou2.Visible = true;
+            txt_bikou2.Visible = true;
+            l_bikou.Location = new System.Drawing.Point(13, 509);
+            txt_bikou.Location = new System.Drawing.Point(127, 505);
+            l_bikou2.Location = new System.Drawing.Point(427, 510);
+            txt_bikou2.Location = new System.Drawing.Point(541, 506);
             // 履歴
             if (iMode == 11 || iMode == 12 || iMode == 111 || iMode == 112)
             {

@@ -848,8 +848,9 @@ namespace LANROREX
 		}
 
 		/// <summary>
-		/// int.Parse runs after full-width digits are converted to half-width. Non-digit text that
-		/// skipped the Leave validation throws here. An empty field counts as 0 and prints as blank
+		/// int.Parse runs after full-width digits are converted to half-width; a year of "元" (the
+		/// first year of an era) counts as 1. Other non-digit text that skipped the Leave
+		/// validation throws here. An empty field counts as 0 and prints as blank
 		/// cells.
 		/// </summary>
 		private void SetPrintText()
@@ -920,6 +921,10 @@ namespace LANROREX
 					this.m_iNengou = 0;
 				}
 				string text2 = this.txt_wareki.Text;
+				if (text2 == "元")
+				{
+					text2 = "1";
+				}
 				int num2 = 0;
 				if (text2 != "")
 				{

@@ -117,7 +117,7 @@ namespace LANROREX
         void txt_parsent_Leave(object sender, EventArgs e)
         {
             // A rejected rate and an empty field both fall back to 10. The tax is then recomputed
-            // before the total.
+            // before the total, and the included tax before the tax total.
             if(CheckZei(txt_parsent.Text)==false)
             {
                 txt_parsent.Text="10";
@@ -128,6 +128,8 @@ namespace LANROREX
             }
             TotalZei();
             TotalGoukei();
+            UchizeiMain();
+            TotalShouhizei();
         }
 
         /// <summary>
@@ -140,6 +142,7 @@ namespace LANROREX
             {
                 TotalZei();
                 TotalGoukei();
+                TotalShouhizei();
                 m_bHenkou=true;
             }
         }
@@ -150,6 +153,7 @@ namespace LANROREX
             {
                 TotalZei();
                 TotalGoukei();
+                TotalShouhizei();
                 m_bHenkou=true;
             }
         }
@@ -160,6 +164,7 @@ namespace LANROREX
             {
                 TotalZei();
                 TotalGoukei();
+                TotalShouhizei();
                 m_bHenkou=true;
             }
         }

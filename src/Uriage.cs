@@ -817,6 +817,11 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						// 空の有効期限も画面の初期値に
+						if (value == "")
+						{
+							value = "3";
+						}
 						txt_mitsumorikigen.Text = value;
 					}
 				}
@@ -921,6 +926,10 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						if (value == "")
+						{
+							value = "3";
+						}
 						txt_mitsumorikigen.Text = value;
 					}
 				}
@@ -942,6 +951,11 @@ namespace LANROREX
 				{
 					if (iMitsuType != 1)
 					{
+						// 空の支払期限も画面の初期値に
+						if (value == "")
+						{
+							value = "14";
+						}
 						txt_hyoujunnkigen.Text = value;
 					}
 				}

@@ -78,6 +78,37 @@ namespace LANROREX.Tests
             }
         }
 
+        /// <summary>Which of 縦書き and 差出人も印刷する, each a check box or its disabled stand-in, can be clicked.</summary>
+        static string Shown(Atena form)
+        {
+            return string.Join(" ", new[] { "c_tate", "c_tate_dummy", "c_sashidashi", "c_sashidashi_dummy" }.Where(n => Ui.Get<Control>(form, n).Visible));
+        }
+
+        [Fact]
+        public void AfterAPreviewOrAPrintEachPaperShowsItsOwnCheckBoxes()
+        {
+            string data = FormsKit.Data();
+            using (Atena form = Open(data, 400))
+            {
+                Ui.Get<ListBox>(form, "list_atena").SelectedIndex = 2;
+                Assert.Equal("c_tate c_sashidashi_dummy", Shown(form));
+                Ui.Dialogs(() => Ui.Raise(form, "btn_preview_Click"));
+                Assert.Equal("", Shown(form));
+                Ui.Raise(form, "btn_cancel_Click");
+                Assert.Equal("c_tate c_sashidashi_dummy", Shown(form));
+
+                Ui.Get<RadioButton>(form, "r_hagaki").Checked = true;
+                DateTime t = DateTime.Now;
+                FormsKit.Run(() => Ui.Raise(form, "btn_done_atena_Click"));
+                FormsKit.WaitPdf(t, "5\n3\n0\n0\n0\n0\n2\n");
+                Assert.Equal("c_tate c_sashidashi", Shown(form));
+                TickSender(form);
+                t = DateTime.Now;
+                FormsKit.Run(() => Ui.Raise(form, "btn_done_atena_Click"));
+                FormsKit.WaitPdf(t, "5\n3\n0\n0\n0\n0\n2\n1\n5\n0\n0\n0\n0\n1\n");
+            }
+        }
+
         [Fact]
         public void TwelveSheetAdvancesStartSlotAndPrintsPhoneOnce()
         {

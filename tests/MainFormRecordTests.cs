@@ -365,6 +365,59 @@ namespace LANROREX.Tests
             }
         }
 
+        static readonly string[] PersonRows =
+        {
+            "l_hou_furigana", "ll_houzinmei", "l_honseki", "l_hon_todoufuken", "txt_hou_todoufuken", "l_hou_shichouson",
+            "txt_hou_shichouson", "l_hon_banchi", "txt_hon_banchi", "l_hon_chouban", "txt_hon_chouban", "btn_jyuusho_copy",
+            "ll_url", "txt_url", "btn_hp_kidou", "l_bikou", "txt_bikou", "l_bikou2", "txt_bikou2"
+        };
+
+        [Fact]
+        public void PersonViewShowsHonsekiAndBikouOverNothingAndTheClientViewKeepsItsOwn()
+        {
+            string client = Path.Combine(Ui.FreshData(), "BackUp", "List", "CL0000");
+            using (var form = Start())
+            {
+                Add(form, "txt_houzinmei1", "山田商事");
+                Select(form, 0);
+                Ui.Raise(form, "btn_Client_Select_Click");
+                Fill(form, "txt_kigyou_seireki", "2001", "txt_kigyou_nengou", "平成", "txt_kigyou_wareki", "13", "txt_kigyou_gatsu", "4", "txt_kigyou_nichi", "1");
+                Assert.True(Ui.Get<Button>(form, "btn_setsuritsu_copy").Enabled);
+                Ui.Raise(form, "btn_setsuritsu_copy_Click");
+                Assert.Equal("2001平成1341", Text(form, "txt_setsuritus_seireki") + Text(form, "txt_setsuritsu_nengou") + Text(form, "txt_setsuritsu_wareki") + Text(form, "txt_setsuritsu_gatsu") + Text(form, "txt_setsuritsu_nichi"));
+                Ui.Dialogs(() => Ui.Raise(form, "btn_SaveParson_Click"));
+
+                // the place view first: it moves URL and 備考
+                Click(form, "btn_shop_Click");
+                Ui.Raise(form, "btn_Client_new_Click");
+                Click(form, "btn_BackToList_Click");
+                Ui.Raise(form, "btn_BackToList_Click");
+                Click(form, "btn_hito_Click");
+                Ui.Raise(form, "btn_Client_new_Click");
+                var shown = form.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                foreach (string name in PersonRows)
+                {
+                    Control c = Ui.Get<Control>(form, name);
+                    Assert.True(c.Visible, name);
+                    Assert.Equal(name, string.Join(" ", shown.Where(o => o.Bounds.IntersectsWith(c.Bounds)).Select(o => o.Name)));
+                }
+                Fill(form, "txt_daihyou1", "山田", "txt_todoufuken", "東京都", "txt_shikuchouson", "千代田区", "txt_banchi", "千代田", "txt_chouban", "1-1",
+                    "txt_bikou", "備考一", "txt_bikou2", "備考二");
+                Ui.Raise(form, "btn_jyuusho_copy_Click");
+                Assert.Equal(new[] { "保存しました。" }, Ui.Dialogs(() => Ui.Raise(form, "btn_SaveParson_Click")));
+                Click(form, "btn_BackToList_Click");
+                Select(form, 0);
+                Ui.Raise(form, "btn_Client_Select_Click");
+                Assert.Equal(new[] { "東京都", "千代田区", "千代田", "1-1", "備考一", "備考二" },
+                    new[] { "txt_hou_todoufuken", "txt_hou_shichouson", "txt_hon_banchi", "txt_hon_chouban", "txt_bikou", "txt_bikou2" }.Select(b => Text(form, b)));
+                Assert.Equal("東京都", Value(Path.Combine(client, "HT", "0000.txt"), 45));
+
+                Click(form, "btn_BackToList_Click");
+                Ui.Raise(form, "btn_BackToList_Click");
+                Assert.Equal("法人名", Text(form, "l_houzinmei"));
+            }
+        }
+
         [Fact]
         public void SavingIgnoresAWorkFileLeftBehind()
         {

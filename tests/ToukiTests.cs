@@ -69,6 +69,31 @@ namespace LANROREX.Tests
             }
         }
 
+        [Fact]
+        public void PersonBornInAFirstEraYearPreviewsAndPrints()
+        {
+            string data = FormsKit.Data();
+            string person = System.IO.Path.Combine(data, "List", "CL0001", "HT", "0000.txt");
+            string[] lines = System.IO.File.ReadAllLines(person, Ui.Sjis);
+            lines[12] = "L12:1989";
+            lines[13] = "L13:平成";
+            lines[14] = "L14:元";
+            lines[15] = "L15:3";
+            System.IO.File.WriteAllLines(person, lines, Ui.Sjis);
+            using (Toukisareteinai form = Open(data, 400))
+            {
+                Assert.Equal("元", FormsKit.Text(form, "txt_wareki"));
+                Assert.Equal(new[] { FormsKit.PaperNotice }, Ui.Dialogs(() => Ui.Raise(form, "btn_preview_Click")));
+                Assert.True(Ui.Get<Control>(form, "previewC").Visible);
+                Ui.Raise(form, "btn_cancel_Click");
+
+                DateTime t = DateTime.Now;
+                FormsKit.Run(() => Ui.Raise(form, "btn_print_Click"));
+                // the 平成 tick, then year, month and day
+                Assert.Contains("山田 太郎\nレ 1 3 1\n", FormsKit.WaitPdf(t, "山田 太郎"));
+            }
+        }
+
         [Theory]
         [InlineData("", "")]
         [InlineData("１９８", "西暦の桁数に誤りがあります。")]

@@ -262,6 +262,39 @@ namespace LANROREX.Tests
         }
 
         [Fact]
+        public void TaxTotalFollowsTheRoundingAndTheRate()
+        {
+            string data = CaseKit.Data();
+            Uriage u = CaseKit.Open(data, CaseKit.NewCase(data, "売買"), 510);
+            Ui.Get<RadioButton>(u, "r_kirisute").Checked = true;
+            CaseKit.Type(u, "txt_hou_kin1", "130555");
+            CaseKit.Type(u, "txt_zippi_kin1", "1100");
+            Ui.Get<CheckBox>(u, "c_zei1").Checked = true;
+            Assert.Equal("13,155", CaseKit.Text(u, "txt_zeigoukei"));
+            Ui.Get<RadioButton>(u, "r_shishagonyu").Checked = true;
+            Assert.Equal(new[] { "13,056", "13,156" }, new[] { CaseKit.Text(u, "txt_zei"), CaseKit.Text(u, "txt_zeigoukei") });
+            CaseKit.Type(u, "txt_parsent", "8");
+            Assert.Equal(new[] { "10,444", "81", "10,525" }, new[] { CaseKit.Text(u, "txt_zei"), CaseKit.Text(u, "txt_uchizei"), CaseKit.Text(u, "txt_zeigoukei") });
+            CaseKit.Close(u, DialogResult.No);
+        }
+
+        [Fact]
+        public void NewDocumentsStartWithTheFormsValidityAndPaymentTerms()
+        {
+            string data = CaseKit.Data();
+            string folder = CaseKit.NewCase(data, "売買");
+            Uriage u = CaseKit.Open(data, folder, 510);
+            Assert.Equal("3", CaseKit.Text(u, "txt_mitsumorikigen"));
+            CaseKit.Close(u);
+            u = CaseKit.Open(data, folder, 513);
+            Assert.Equal("14", CaseKit.Text(u, "txt_hyoujunnkigen"));
+            DateTime due = DateTime.Now.AddDays(14);
+            Assert.Equal(new[] { (due.Year - 2000).ToString(), due.Month.ToString(), due.Day.ToString() },
+                new[] { CaseKit.Text(u, "txt_kigen_nen"), CaseKit.Text(u, "txt_kigen_gatsu"), CaseKit.Text(u, "txt_kigen_bi") });
+            CaseKit.Close(u);
+        }
+
+        [Fact]
         public void TypedTaxWithACommaKeepsOneComma()
         {
             string data = CaseKit.Data();
