@@ -456,20 +456,29 @@ namespace LANROREX
             string ListFolder = TP.folder + @"\List\";
 
             // フォルダを削除して、以後のフォルダは順繰りに詰める
-            for (i = 0; i < TP.iMax; i++)
+            try
             {
-                if (i == TP.iClNo)
+                for (i = 0; i < TP.iMax; i++)
                 {
-                    currentFolder = ListFolder + "CL" + i.ToString("d4");
-                    Directory.Delete(currentFolder, true);
-                }
-                else if (i > TP.iClNo)
-                {
-                    currentFolder = ListFolder + "CL" + i.ToString("d4");
-                    AtoCurrentFolder = ListFolder + "CL" + (i - 1).ToString("d4");
-                    Directory.Move(currentFolder, AtoCurrentFolder);
-                }
+                    if (i == TP.iClNo)
+                    {
+                        currentFolder = ListFolder + "CL" + i.ToString("d4");
+                        Directory.Delete(currentFolder, true);
+                    }
+                    else if (i > TP.iClNo)
+                    {
+                        currentFolder = ListFolder + "CL" + i.ToString("d4");
+                        AtoCurrentFolder = ListFolder + "CL" + (i - 1).ToString("d4");
+                        Directory.Move(currentFolder, AtoCurrentFolder);
+                    }
 
+                }
+            }
+            catch (Exception ex)
+            {
+                LoadListBox(TP.folder, TP.iClNo, TP.iMode, false);
+                MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             
             // リストボックスの再表示
@@ -532,19 +541,28 @@ namespace LANROREX
 
             // Same gap-closing rule as for folders: deleting 0001 of 0000..0003 gives 0002 to 0001
             // and 0003 to 0002.
-            for (i = 0; i < TP.iMax; i++)
+            try
             {
-                if (i == TP.iSubNo)
+                for (i = 0; i < TP.iMax; i++)
                 {
-                    currentFile = FileFolder + i.ToString("d4") + ".txt";
-                    File.Delete(currentFile);
+                    if (i == TP.iSubNo)
+                    {
+                        currentFile = FileFolder + i.ToString("d4") + ".txt";
+                        File.Delete(currentFile);
+                    }
+                    else if (i > TP.iSubNo)
+                    {
+                        currentFile = FileFolder + i.ToString("d4") + ".txt";
+                        AtoCurrentFile = FileFolder + (i - 1).ToString("d4") + ".txt";
+                        File.Move(currentFile, AtoCurrentFile);
+                    }
                 }
-                else if (i > TP.iSubNo)
-                {
-                    currentFile = FileFolder + i.ToString("d4") + ".txt";
-                    AtoCurrentFile = FileFolder + (i - 1).ToString("d4") + ".txt";
-                    File.Move(currentFile, AtoCurrentFile);
-                }
+            }
+            catch (Exception ex)
+            {
+                LoadListBox(TP.folder, TP.iClNo, TP.iMode, false);
+                MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             LoadListBox(TP.folder, TP.iClNo, TP.iMode,false);

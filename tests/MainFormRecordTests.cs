@@ -131,6 +131,14 @@ namespace LANROREX.Tests
                 Assert.Equal(new[] { "鈴木 一郎", "佐藤工業" }, List(form));
                 Assert.False(Directory.Exists(Path.Combine(data, "List", "CL0002")));
 
+                // a client folder gone from the disk: the delete says so and the list comes back
+                Directory.Delete(Path.Combine(data, "List", "CL0001"), true);
+                Select(form, 0);
+                List<string> shown = ClickTask(form, "btn_Client_delete_Click", Yes);
+                Assert.Equal(2, shown.Count);
+                Assert.NotEqual("削除しました。", shown[1]);
+                Assert.Empty(List(form));
+
                 Ui.Raise(form, "btn_Client_new_Click");
                 Assert.Equal(new[] { "法人名、代表者等は空欄にできません。" }, Ui.Dialogs(() => Ui.Raise(form, "btn_SaveParson_Click")));
                 Assert.False(Directory.Exists(Path.Combine(data, "List", "CL0002")));
