@@ -62,19 +62,31 @@ namespace LANROREX
 			{
 				sDay    = txt_day.Text;
 			}
-			// int.Parse throws on anything that is not an integer. "d2" pads the result to two
+			// Text that is not an integer is printed as typed. "d2" pads the result to two
 			// digits, so 9 becomes "09".
 			if( txt_hour.Text != "" ) 
 			{
-				iTime = int.Parse(txt_hour.Text);
-				sTempTime = iTime.ToString("d2");
-				sTime = sTempTime ;
+				if( int.TryParse(txt_hour.Text, out iTime) )
+				{
+					sTempTime = iTime.ToString("d2");
+					sTime = sTempTime ;
+				}
+				else
+				{
+					sTime = txt_hour.Text;
+				}
 			}
 			if( txt_minute.Text != "" ) 
 			{
-				iMin = int.Parse(txt_minute.Text);
-				sTempMin = iMin.ToString("d2");
-				sMin = sTempMin ;
+				if( int.TryParse(txt_minute.Text, out iMin) )
+				{
+					sTempMin = iMin.ToString("d2");
+					sMin = sTempMin ;
+				}
+				else
+				{
+					sMin = txt_minute.Text;
+				}
 			}
 			// Type 0 prints only the date. Any other type appends the hour and minute.
 			if( m_iSoufuType == 0 ) 
