@@ -883,17 +883,17 @@ namespace LANROREX
                 }
             }
 
-            // Reset so that the next number change takes a fresh snapshot of whatever is on screen
-            // then.
-            m_bNumFirst = true;     // 保存設定OFF
-
             // 番号変更していない場合は保存データを戻す
-            if(bSet == false)
+            if(bSet == false && m_bNumFirst == false)
             {
                 // If no slot was confirmed, the entries that were on screen before the first
                 // number change come back.
                 ReturnStokData();
             }
+
+            // Reset so that the next number change takes a fresh snapshot of whatever is on screen
+            // then.
+            m_bNumFirst = true;     // 保存設定OFF
         }
         
         /// <summary>
@@ -941,6 +941,7 @@ namespace LANROREX
             txt_zippi_kin6.Text = m_sp_Z6_2;          //金額6
             txt_zippi_ki6.Text = m_sp_Z6_3;           //記事6
             txt_zippi_kei.Text = m_sp_Z_Kei;          //合計2
+            txt_uchizei.Text = m_sp_Z_Zei;            // 内税額
             txt_sonota_kou1.Text = m_sp_S1_1;         //項目1
             txt_sonota_kin1.Text = m_sp_S1_2;         //金額1
             txt_sonota_ki1.Text = m_sp_S1_3;          //記事1
@@ -952,6 +953,7 @@ namespace LANROREX
             txt_sonota_ki3.Text = m_sp_S3_3;          //記事3
             txt_sonota_kei.Text = m_sp_S_Kei;         //合計3
             txt_goukei.Text = m_sp_Total;            //合計金額
+            txt_zeigoukei.Text = m_sp_Total_Zei;     // 合計金額（税込）
             txt_bikou1.Text = m_sp_Bikou1;           // 備考1
             txt_bikou2.Text = m_sp_Bikou2;           // 備考2
             txt_ziki_title1.Text = m_sp_Ziki1_t;     // 自己負担1_タイトル

@@ -79,6 +79,9 @@ namespace LANROREX.Tests
                 Ui.Dialogs(() => Ui.Raise(u, "num_teikei_Leave"), new[] { DialogResult.Yes }));
             Assert.Equal("登記申請", CaseKit.Text(u, "txt_hou_kou1"));
             Assert.Equal("4,680", CaseKit.Text(u, "txt_ziki_kin2"));
+            // leaving the number again without a change keeps the entries on Cancel
+            Ui.Dialogs(() => Ui.Raise(u, "num_teikei_Leave"), new[] { DialogResult.Cancel });
+            Assert.Equal("登記申請", CaseKit.Text(u, "txt_hou_kou1"));
             CaseKit.Close(u, DialogResult.No);
         }
 
