@@ -1080,14 +1080,15 @@ namespace LANROREX
             }
 
 
-            // m_bNumFirst is set whatever the user answered.
-            m_bNumFirst = true;
-
-            // Cancel and running through all 100 offers both end here and call ReturnStokData.
-            if (bLoad == false)
+            // Cancel and running through all 100 offers both end here and call ReturnStokData,
+            // when a number change took its snapshot.
+            if (bLoad == false && m_bNumFirst == false)
             {
                 ReturnStokData();
             }
+
+            // m_bNumFirst is set whatever the user answered.
+            m_bNumFirst = true;
 
 
 

@@ -80,6 +80,11 @@ namespace LANROREX.Tests
                 num.Value = 99;
                 Assert.Equal("定型の本文", Line(form, 1).Text);
                 Assert.Equal(HorizontalAlignment.Right, Line(form, 1).SelectionAlignment);
+
+                // confirmed, then left again without a change: Cancel keeps the letter
+                Ui.Dialogs(() => Ui.Raise(form, "num_teikei_Leave"), new[] { DialogResult.Yes });
+                Ui.Dialogs(() => Ui.Raise(form, "num_teikei_Leave"), new[] { DialogResult.Cancel });
+                Assert.Equal("定型の本文", Line(form, 1).Text);
             }
         }
 
