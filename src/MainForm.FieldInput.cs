@@ -1101,13 +1101,13 @@ namespace LANROREX
                 SaveMainData(m_iMode, 0);       //最後の引数：0:リストボックス更新しない
             }
 
-            if (m_iMode == 1 || m_iMode == 2)
+            if (m_iMode == 1 || m_iMode == MODE_HT_ONE)
             {
-                m_iMode = 10;
+                m_iMode = MODE_HT_SUB_LIST;
             }
-            else if (m_iMode == 100)
+            else if (m_iMode == MODE_HT_USER)
             {
-                m_iMode = 110;
+                m_iMode = MODE_HT_SUB_LIST_USER;
             }
 
             //大中小規模リスト用ボタンにフォーカス
@@ -1140,13 +1140,13 @@ namespace LANROREX
                 SaveMainData(m_iMode,0);       //最後の引数：0:リストボックス更新しない
             }
 
-            if (m_iMode == 1 || m_iMode == 2)
+            if (m_iMode == 1 || m_iMode == MODE_HT_ONE)
             {
-                m_iMode = 20;
+                m_iMode = MODE_B_LIST;
             }
-            else if (m_iMode == 100)
+            else if (m_iMode == MODE_HT_USER)
             {
-                m_iMode = 120;
+                m_iMode = MODE_B_LIST_USER;
             }
 
             //大中小規模リスト用ボタンにフォーカス
@@ -1174,7 +1174,7 @@ namespace LANROREX
             if (iSave == 1)
             {
                 //保存する
-                if ( m_iMode == 1 || m_iMode == 2 || m_iMode == 100)//2:構成員新規登録 100:ユーザー
+                if ( m_iMode == 1 || m_iMode == MODE_HT_ONE || m_iMode == MODE_HT_USER)//2:構成員新規登録 100:ユーザー
                 {
                     SaveMainData(m_iMode, 0);       //最後の引数：0:リストボックス更新しない
                 }
@@ -1189,7 +1189,7 @@ namespace LANROREX
             // Each entry mode maps to its history mode: 1/2→5, 11/12→15, 21/22→25, 100→105,
             // 111/112→115 and 121/122→125. These history modes are the ones LoadRirekiDataTask
             // gives group headings for.
-            if (m_iMode == 1 || m_iMode == 2)
+            if (m_iMode == 1 || m_iMode == MODE_HT_ONE)
             {
                 m_iMode = 5;
             }
@@ -1201,7 +1201,7 @@ namespace LANROREX
             {
                 m_iMode = 25;
             }
-            else if (m_iMode == 100)
+            else if (m_iMode == MODE_HT_USER)
             {
                 m_iMode = 105;
             }

@@ -867,11 +867,11 @@ namespace LANROREX
             }
 
             // モードの設定
-            if (m_iMode == 1 || m_iMode == 2)
+            if (m_iMode == 1 || m_iMode == MODE_HT_ONE)
             {
                 m_iMode = 400;
             }
-            else if (m_iMode == 100)
+            else if (m_iMode == MODE_HT_USER)
             {
                 m_iMode = 500;
             }

@@ -722,7 +722,7 @@ namespace LANROREX
         private void btn_BackToList_Click(object sender, EventArgs e)
         {
             // 戻るだけ
-            if (m_iMode == 300)
+            if (m_iMode == MODE_BACKUP)
             {
                 // 一覧へ 種別から
                 BackToListFromBack();
@@ -730,7 +730,7 @@ namespace LANROREX
             }
 
             // データ通常
-            if (m_iMode == 1 || m_iMode == 2 || m_iMode == 100)
+            if (m_iMode == 1 || m_iMode == MODE_HT_ONE || m_iMode == MODE_HT_USER)
             {
                 // 一覧へ 通常データから
                 BackToListFromData();
@@ -738,18 +738,18 @@ namespace LANROREX
             }
 
             // データ履歴
-            if (m_iMode == 5 || m_iMode == 10 || m_iMode == 20 || m_iMode == 105 || m_iMode == 110 || m_iMode == 120)
+            if (m_iMode == 5 || m_iMode == MODE_HT_SUB_LIST || m_iMode == MODE_B_LIST || m_iMode == 105 || m_iMode == MODE_HT_SUB_LIST_USER || m_iMode == MODE_B_LIST_USER)
             {
                 // Leaving a history view of the main record returns to the record itself in edit
                 // mode. Modes 5/10/20 go to 2 and 105/110/120 go to 100. Changes are discarded
                 // without a prompt.
-                if (m_iMode == 5 || m_iMode == 10 || m_iMode == 20)
+                if (m_iMode == 5 || m_iMode == MODE_HT_SUB_LIST || m_iMode == MODE_B_LIST)
                 {
-                    m_iMode = 2;
+                    m_iMode = MODE_HT_ONE;
                 }
-                else if (m_iMode == 105 || m_iMode == 110 || m_iMode == 120)
+                else if (m_iMode == 105 || m_iMode == MODE_HT_SUB_LIST_USER || m_iMode == MODE_B_LIST_USER)
                 {
-                    m_iMode = 100;
+                    m_iMode = MODE_HT_USER;
                 }
                 m_bHenkou = false;
                 LoadMainData(m_iMode, m_iClNo, 0);
@@ -808,7 +808,7 @@ namespace LANROREX
             }
 
             // 履歴
-            if (m_iMode == 6 || m_iMode == 16 || m_iMode == 26 || m_iMode == 106 || m_iMode == 116 || m_iMode == 126)
+            if (m_iMode == MODE_HT_RIREKI || m_iMode == 16 || m_iMode == 26 || m_iMode == MODE_HT_RIREKI_USER || m_iMode == 116 || m_iMode == 126)
             {
                 // 履歴後の表示を出す作り
                 if (m_bHenkou)
@@ -818,7 +818,7 @@ namespace LANROREX
 
                 // Each history detail mode N returns to its history list mode N-1. Examples: 16
                 // goes to 15 and 126 goes to 125.
-                if (m_iMode == 6)
+                if (m_iMode == MODE_HT_RIREKI)
                 {
                     m_iMode = 5;
                 }
@@ -830,7 +830,7 @@ namespace LANROREX
                 {
                     m_iMode = 25;
                 }
-                else if (m_iMode == 106)
+                else if (m_iMode == MODE_HT_RIREKI_USER)
                 {
                     m_iMode = 105;
                 }
@@ -859,11 +859,11 @@ namespace LANROREX
                 // check.
                 if (m_iMode == 400)
                 {
-                    m_iMode = 2;
+                    m_iMode = MODE_HT_ONE;
                 }
                 else if (m_iMode == 500)
                 {
-                    m_iMode = 100;
+                    m_iMode = MODE_HT_USER;
                 }
                 LoadMainData(m_iMode, m_iClNo, 0);
             }
@@ -877,7 +877,7 @@ namespace LANROREX
         {
             // Mode 0 is the top list; passing false means the list is reloaded without the flag
             // the other back paths may set.
-            m_iMode = 0;
+            m_iMode = MODE_HT_LIST;
             ShowListView(m_iMode);
             LoadListBox(m_DataSeteiKaisou, m_iClNo, m_iMode, false);
         }
@@ -913,12 +913,12 @@ namespace LANROREX
 
             // 今回データを保存した
             // データ通常時
-            if (((m_iMode == 1 && iCheck == 1)) || m_iMode == 2)
+            if (((m_iMode == 1 && iCheck == 1)) || m_iMode == MODE_HT_ONE)
             {
                 bITorikeshi = true;
             }
 
-            m_iMode = 0;
+            m_iMode = MODE_HT_LIST;
 
             ShowListView(m_iMode);
             LoadListBox(m_DataSeteiKaisou, m_iClNo, m_iMode, bITorikeshi);
@@ -961,11 +961,11 @@ namespace LANROREX
             // change before ShowListView reads it.
             if (m_iMode == 11 || m_iMode == 12)
             {
-                m_iMode = 10;
+                m_iMode = MODE_HT_SUB_LIST;
             }
             else if (m_iMode == 111 || m_iMode == 112)
             {
-                m_iMode = 110;
+                m_iMode = MODE_HT_SUB_LIST_USER;
             }
             
 
@@ -1009,11 +1009,11 @@ namespace LANROREX
             // 21/22 go to 20 and 121/122 go to 120, mirroring the person case.
             if (m_iMode == 21 || m_iMode == 22)
             {
-                m_iMode = 20;
+                m_iMode = MODE_B_LIST;
             }
             else if (m_iMode == 121 || m_iMode == 122)
             {
-                m_iMode = 120;
+                m_iMode = MODE_B_LIST_USER;
             }
 
             ShowListView(m_iMode);
@@ -1098,7 +1098,7 @@ namespace LANROREX
             if (m_bHenkou)
             {
                 // データ変更からいずれかに来る
-                if (m_iMode == 2 || m_iMode == 12 || m_iMode == 22 || m_iMode == 100 || m_iMode == 112 || m_iMode == 122)
+                if (m_iMode == MODE_HT_ONE || m_iMode == 12 || m_iMode == 22 || m_iMode == MODE_HT_USER || m_iMode == 112 || m_iMode == 122)
                 {
                     DialogResult Megbox;
                     Megbox = MessageBox.Show("変更を保存しますか？"
@@ -1155,7 +1155,7 @@ namespace LANROREX
             }
 
             // データ通常表示
-            if (m_iMode == 1 || m_iMode == 2 || m_iMode == 100)
+            if (m_iMode == 1 || m_iMode == MODE_HT_ONE || m_iMode == MODE_HT_USER)
             {
                 SaveMainData(m_iMode, 0);
             }

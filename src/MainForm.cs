@@ -64,7 +64,7 @@ namespace LANROREX
             FileInit(m_DataSeteiKaisou + "\\User\\us.txt");
             FileInit(m_DataSeteiKaisou + "\\User\\post.txt");
 
-            m_iMode = 0;
+            m_iMode = MODE_HT_LIST;
             ShowListView(m_iMode);
             LoadListBox(m_DataSeteiKaisou, m_iClNo, m_iMode, false);
         }
@@ -144,7 +144,7 @@ namespace LANROREX
             txt_tsuikameishou.Clear();
             ListViewVisible(true);
             // The backup list shows no identifying label.
-            if (iMode == 300) l_shikibetsu.Visible = false;
+            if (iMode == MODE_BACKUP) l_shikibetsu.Visible = false;
             btn_Client_Select.Text = "選択";
             l_welcome.Visible = false;
             btn_user.Visible = false;
@@ -155,9 +155,9 @@ namespace LANROREX
             btn_BackToList.Text = "リストに戻る";
             btn_BackToList.Visible = true;
             //　クライアントリスト表示時
-            if (iMode == 0 || iMode == 5 || iMode == 105)
+            if (iMode == MODE_HT_LIST || iMode == 5 || iMode == 105)
             {
-                if (iMode == 0)
+                if (iMode == MODE_HT_LIST)
                 {
                     // 識別名表示
                     l_title.Text = "取引先リスト";
@@ -190,15 +190,15 @@ namespace LANROREX
                 }
             }
             // ヒトリスト表示時
-            else if (iMode == 10 || iMode == 15 || iMode == 110 || iMode == 115)
+            else if (iMode == MODE_HT_SUB_LIST || iMode == 15 || iMode == MODE_HT_SUB_LIST_USER || iMode == 115)
             {
                 // Sub-lists show which client or user company they belong to, read from its data
                 // file.
                 l_shikibetsu.Text = SetShikibetsuFromFile(m_DataSeteiKaisou, m_iClNo, m_iSubNo, iMode);
-                if (iMode == 10 || iMode == 110)
+                if (iMode == MODE_HT_SUB_LIST || iMode == MODE_HT_SUB_LIST_USER)
                 {
-                    if(iMode == 10)l_title.Text = "取引先／人";
-                    else if(iMode == 110) l_title.Text = "ユーザー企業／人";
+                    if(iMode == MODE_HT_SUB_LIST)l_title.Text = "取引先／人";
+                    else if(iMode == MODE_HT_SUB_LIST_USER) l_title.Text = "ユーザー企業／人";
                     l_tsuikameishou.Visible = false;
                     txt_tsuikameishou.Visible = false;
                     btn_BackToList.Text = "メイン情報に戻る";
@@ -222,13 +222,13 @@ namespace LANROREX
                 txt_bikou2.TabIndex = 603;
             }
             // バショリスト表示時
-            else if (iMode == 20 || iMode == 25 || iMode == 120 ||iMode == 125)
+            else if (iMode == MODE_B_LIST || iMode == 25 || iMode == MODE_B_LIST_USER ||iMode == 125)
             {
                 l_shikibetsu.Text = SetShikibetsuFromFile(m_DataSeteiKaisou, m_iClNo, m_iSubNo, iMode);
-                if (iMode == 20 || iMode == 120)
+                if (iMode == MODE_B_LIST || iMode == MODE_B_LIST_USER)
                 {
-                    if (iMode == 20) l_title.Text = "取引先／場所";
-                    else if (iMode == 120) l_title.Text = "ユーザー企業／場所";
+                    if (iMode == MODE_B_LIST) l_title.Text = "取引先／場所";
+                    else if (iMode == MODE_B_LIST_USER) l_title.Text = "ユーザー企業／場所";
                     l_tsuikameishou.Visible = false;
                     txt_tsuikameishou.Visible = false;
                     btn_BackToList.Text = "メイン情報に戻る";
@@ -247,7 +247,7 @@ namespace LANROREX
                 btn_hp_kidou.TabIndex = 422;
             }
             // バックアップ画面
-            else if (iMode == 300)
+            else if (iMode == MODE_BACKUP)
             {
                 l_title.Text = "バックアップデータ";
                 l_tsuikameishou.Visible = false;
@@ -535,27 +535,27 @@ namespace LANROREX
             string  sKigou = "";
             string  sFolder = Para.folder;
 
-            if (Para.iMode == 0)
+            if (Para.iMode == MODE_HT_LIST)
             {
                 sFolder += "\\List\\CL";
                 sKigou = "#【リスト0000】#";
             }
-            else if (Para.iMode == 10)
+            else if (Para.iMode == MODE_HT_SUB_LIST)
             {
                 sFolder = sFolder + "\\List\\CL" + Para.iClNo.ToString("d4") + "\\HT\\";
                 sKigou = "#【ヒト0000】#";
             }
-            else if (Para.iMode == 20)
+            else if (Para.iMode == MODE_B_LIST)
             {
                 sFolder = sFolder + "\\List\\CL" + Para.iClNo.ToString("d4") + "\\SP\\";
                 sKigou = "#【バショ0000】#";
             }
-            else if (Para.iMode == 110)
+            else if (Para.iMode == MODE_HT_SUB_LIST_USER)
             {
                 sFolder += "\\User\\HT\\";
                 sKigou = "#【ヒト0000】#";
             }
-            else if (Para.iMode == 120)
+            else if (Para.iMode == MODE_B_LIST_USER)
             {
                 sFolder += "\\User\\SP\\";
                 sKigou = "#【バショ0000】#";
@@ -569,7 +569,7 @@ namespace LANROREX
             // scan also stops at m_iMax entries.
             do
             {
-                if (Para.iMode == 0)
+                if (Para.iMode == MODE_HT_LIST)
                 {
                     // In mode 0 each client is a folder CLnnnn, and its name comes from cl.txt
                     // inside it. In the other modes each entry is a single nnnn.txt file, so the
@@ -607,7 +607,7 @@ namespace LANROREX
                 sBuff = ItemFromLine(sBuff, ":");
                 // For location lists the displayed name is on the second line after the marker, so
                 // one more line is read.
-                if (Para.iMode == 20 || Para.iMode == 120)
+                if (Para.iMode == MODE_B_LIST || Para.iMode == MODE_B_LIST_USER)
                 {
                     sBuff = sR.ReadLine();
                     sBuff = ItemFromLine(sBuff, ":");
@@ -649,12 +649,12 @@ namespace LANROREX
             // Reselects the entry that was open before returning to the list: the client number,
             // sub number or snapshot number, depending on the list. The index must still exist in
             // the reloaded list.
-            if (m_iMode == 0)
+            if (m_iMode == MODE_HT_LIST)
             {
                 lBox_Client.SelectedIndex = m_iClNo;
             }
-            else if (m_iMode == 10 || m_iMode == 20 ||
-                        m_iMode == 110 || m_iMode == 120)
+            else if (m_iMode == MODE_HT_SUB_LIST || m_iMode == MODE_B_LIST ||
+                        m_iMode == MODE_HT_SUB_LIST_USER || m_iMode == MODE_B_LIST_USER)
             {
                 lBox_Client.SelectedIndex = m_iSubNo;
             }
@@ -727,7 +727,7 @@ namespace LANROREX
         {
             // The same button adds a backup in the backup list, adds a named snapshot in a history
             // list, and otherwise creates a new entry.
-            if (m_iMode == 300)
+            if (m_iMode == MODE_BACKUP)
             {
                 AddBackup(m_iMode);
                 return;
@@ -1209,28 +1209,28 @@ namespace LANROREX
             // Each list mode moves to its "new entry" mode, the list mode plus 1, before the
             // single view opens. Mode 0 sets the client number and the sub-lists set the sub
             // number.
-            if (m_iMode == 0)
+            if (m_iMode == MODE_HT_LIST)
             {
                 m_iMode = 1;
                 // A new client takes the next number as its folder number CLnnnn.
                 m_iClNo = lBox_Client.Items.Count;
             }
-            else if (m_iMode == 10)
+            else if (m_iMode == MODE_HT_SUB_LIST)
             {
                 m_iMode = 11;
                 m_iSubNo = lBox_Client.Items.Count;
             }
-            else if (m_iMode == 110)
+            else if (m_iMode == MODE_HT_SUB_LIST_USER)
             {
                 m_iMode = 111;
                 m_iSubNo = lBox_Client.Items.Count;
             }
-            else if (m_iMode == 20)
+            else if (m_iMode == MODE_B_LIST)
             {
                 m_iMode = 21;
                 m_iSubNo = lBox_Client.Items.Count;
             }
-            else if (m_iMode == 120)
+            else if (m_iMode == MODE_B_LIST_USER)
             {
                 m_iMode = 121;
                 m_iSubNo = lBox_Client.Items.Count;
@@ -1255,13 +1255,13 @@ namespace LANROREX
             // Each list mode moves to its "open entry" mode. Mode 0 goes to 2, and the person and
             // location lists go to list mode plus 2. The history lists go to list mode plus 1. In
             // the backup list, selecting means restore.
-            if (m_iMode == 0)
+            if (m_iMode == MODE_HT_LIST)
             {
-                m_iMode = 2;
+                m_iMode = MODE_HT_ONE;
                 LoadMainData(m_iMode, lBox_Client.SelectedIndex, 0);
 
             }
-            else if (m_iMode == 300)
+            else if (m_iMode == MODE_BACKUP)
             {
                 FukugenBackup();
             }
@@ -1269,25 +1269,25 @@ namespace LANROREX
             {
                 if (m_iMode == 5)
                 {
-                    m_iMode = 6;
+                    m_iMode = MODE_HT_RIREKI;
                     iClNo = m_iClNo;
                 }
                 else if (m_iMode == 105)
                 {
-                    m_iMode = 106;
+                    m_iMode = MODE_HT_RIREKI_USER;
                     // The user company has no client number, so -1 is passed.
                     iClNo = -1;
                 }
                 m_iRirekiNo = lBox_Client.SelectedIndex;
                 LoadMainData(m_iMode, iClNo, m_iRirekiNo);
             }
-            else if (m_iMode == 10 || m_iMode == 110)
+            else if (m_iMode == MODE_HT_SUB_LIST || m_iMode == MODE_HT_SUB_LIST_USER)
             {
-                if (m_iMode == 10)
+                if (m_iMode == MODE_HT_SUB_LIST)
                 {
                     m_iMode = 12;
                 }
-                else if (m_iMode == 110)
+                else if (m_iMode == MODE_HT_SUB_LIST_USER)
                 {
                     m_iMode = 112;
                 }
@@ -1310,13 +1310,13 @@ namespace LANROREX
                 m_iRirekiNo = lBox_Client.SelectedIndex;
                 LoadHitoData(m_iMode, m_iClNo, m_iSubNo, m_iRirekiNo);
             }
-            else if (m_iMode == 20 || m_iMode == 120)
+            else if (m_iMode == MODE_B_LIST || m_iMode == MODE_B_LIST_USER)
             {
-                if (m_iMode == 20)
+                if (m_iMode == MODE_B_LIST)
                 {
                     m_iMode = 22;
                 }
-                else if (m_iMode == 120)
+                else if (m_iMode == MODE_B_LIST_USER)
                 {
                     m_iMode = 122;
                 }
