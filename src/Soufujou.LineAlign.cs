@@ -538,26 +538,26 @@ namespace LANROREX
 
         private string DeleteSpace(string sInput)
         {
-            string text = "";
-            string text2 = "";
+            string sMoji = "";
+            string sReturn = "";
             for (int i = 0; i < sInput.Length; i++)
             {
                 // Looks at one UTF-16 unit at a time, so a surrogate pair is appended as two
                 // separate units and passes through unchanged.
-                text = sInput.Substring(i, 1);
-                if (text == " ")
+                sMoji = sInput.Substring(i, 1);
+                if (sMoji == " ")
                 {
-                    text = "";
+                    sMoji = "";
                 }
-                else if (text == "　")
+                else if (sMoji == "　")
                 {
-                    text = "";
+                    sMoji = "";
                 }
                 // Removed characters are turned into an empty string here and appended like any
                 // other, so the loop has one path for every character.
-                text2 += text;
+                sReturn += sMoji;
             }
-            return text2;
+            return sReturn;
         }
     }
 }

@@ -27,9 +27,7 @@ namespace LANROREX
 			string sMin;
 
 			int iTime;
-			string sTempTime;
 			int iMin;
-			string sTempMin;
 
 
 			if( m_iSoufuType == 1 ) 
@@ -68,8 +66,7 @@ namespace LANROREX
 			{
 				if( int.TryParse(txt_hour.Text, out iTime) )
 				{
-					sTempTime = iTime.ToString("d2");
-					sTime = sTempTime ;
+					sTime = iTime.ToString("d2");
 				}
 				else
 				{
@@ -80,8 +77,7 @@ namespace LANROREX
 			{
 				if( int.TryParse(txt_minute.Text, out iMin) )
 				{
-					sTempMin = iMin.ToString("d2");
-					sMin = sTempMin ;
+					sMin = iMin.ToString("d2");
 				}
 				else
 				{

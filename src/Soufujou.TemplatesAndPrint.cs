@@ -1045,15 +1045,15 @@ namespace LANROREX
             // on. After 100 No answers every number has been offered once and the loop ends.
             for (int i = 0; i < 100; i++)
             {
-                int z = (int)num_teikei.Value + i;
+                int iNo = (int)num_teikei.Value + i;
 
                 // Values of 100 and above wrap back to the range 0..99, so 100 becomes 0.
-                if (z > 99)
+                if (iNo > 99)
                 {
-                    z = z % 100;
+                    iNo = iNo % 100;
                 }
 
-                s2 = "[Yes]:" + z.ToString() + "番にロードします。\r\n";
+                s2 = "[Yes]:" + iNo.ToString() + "番にロードします。\r\n";
 
                 DialogResult result = MessageBox.Show(s1 + s2 + s3, "質問", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
 
@@ -1062,10 +1062,10 @@ namespace LANROREX
                     // m_bNumLoad is false while the spinner Value is changed and is set to true
                     // again right after, around this single assignment.
                     m_bNumLoad = false;
-                    num_teikei.Value = z;
+                    num_teikei.Value = iNo;
                     m_bNumLoad = true;
 
-                    // The save uses the spinner value just set to z, with no message, so the
+                    // The save uses the spinner value just set to iNo, with no message, so the
                     // number shown and the file written always agree.
                     SaveTeikei(false, (int)num_teikei.Value);
                     bLoad = true;

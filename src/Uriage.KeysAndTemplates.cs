@@ -773,65 +773,65 @@ namespace LANROREX
         private void SaveStokData()
         {
             //最初だけ現在の値を退避させる
-            m_sp_Ziken = txt_zikenmei.Text.ToString();       //件名
-            m_sp_H1_1 = txt_hou_kou1.Text.ToString();       //項目1
-            m_sp_H1_2 = txt_hou_kin1.Text.ToString();       //金額1
-            m_sp_H1_3 = txt_hou_ki1.Text.ToString();        //記事1
-            m_sp_H2_1 = txt_hou_kou2.Text.ToString();         //項目2
-            m_sp_H2_2 = txt_hou_kin2.Text.ToString();         //金額2
-            m_sp_H2_3 = txt_hou_ki2.Text.ToString();          //記事2
-            m_sp_H3_1 = txt_hou_kou3.Text.ToString();         //項目3
-            m_sp_H3_2 = txt_hou_kin3.Text.ToString();         //金額3
-            m_sp_H3_3 = txt_hou_ki3.Text.ToString();          //記事3
-            m_sp_H4_1 = txt_hou_kou4.Text.ToString();         //項目4
-            m_sp_H4_2 = txt_hou_kin4.Text.ToString();         //金額4
-            m_sp_H4_3 = txt_hou_ki4.Text.ToString();          //記事4
-            m_sp_H5_1 = txt_hou_kou5.Text.ToString();         //項目5
-            m_sp_H5_2 = txt_hou_kin5.Text.ToString();         //金額5
-            m_sp_H5_3 = txt_hou_ki5.Text.ToString();          //記事5
-            m_sp_H_Kei = txt_hou_kei.Text.ToString();         //合計1
-            m_sp_H_Zeikomi = txt_hou_zeikei.Text.ToString(); // 本体+税金額計
-            m_sp_H_Zei = txt_zei.Text.ToString();
-            m_sp_Z1_1 = txt_zippi_kou1.Text.ToString();       //項目1
-            m_sp_Z1_2 = txt_zippi_kin1.Text.ToString();       //金額1
-            m_sp_Z1_3 = txt_zippi_ki1.Text.ToString();        //記事1
-            m_sp_Z2_1 = txt_zippi_kou2.Text.ToString();       //項目2
-            m_sp_Z2_2 = txt_zippi_kin2.Text.ToString();       //金額2
-            m_sp_Z2_3 = txt_zippi_ki2.Text.ToString();        //記事2
-            m_sp_Z3_1 = txt_zippi_kou3.Text.ToString();       //項目3
-            m_sp_Z3_2 = txt_zippi_kin3.Text.ToString();       //金額3
-            m_sp_Z3_3 = txt_zippi_ki3.Text.ToString();        //記事3
-            m_sp_Z4_1 = txt_zippi_kou4.Text.ToString();       //項目4
-            m_sp_Z4_2 = txt_zippi_kin4.Text.ToString();       //金額4
-            m_sp_Z4_3 = txt_zippi_ki4.Text.ToString();        //記事4
-            m_sp_Z5_1 = txt_zippi_kou5.Text.ToString();       //項目5
-            m_sp_Z5_2 = txt_zippi_kin5.Text.ToString();       //金額5
-            m_sp_Z5_3 = txt_zippi_ki5.Text.ToString();        //記事5
-            m_sp_Z6_1 = txt_zippi_kou6.Text.ToString();       //項目6
-            m_sp_Z6_2 = txt_zippi_kin6.Text.ToString();       //金額6
-            m_sp_Z6_3 = txt_zippi_ki6.Text.ToString();        //記事6
-            m_sp_Z_Kei = txt_zippi_kei.Text.ToString();       //合計2
-            m_sp_Z_Zei = txt_uchizei.Text.ToString();       // 内税額
-            m_sp_S1_1 = txt_sonota_kou1.Text.ToString();                //項目1
-            m_sp_S1_2 = txt_sonota_kin1.Text.ToString();                //金額1
-            m_sp_S1_3 = txt_sonota_ki1.Text.ToString();                 //記事1
-            m_sp_S2_1 = txt_sonota_kou2.Text.ToString();                //項目2
-            m_sp_S2_2 = txt_sonota_kin2.Text.ToString();                //金額2
-            m_sp_S2_3 = txt_sonota_ki2.Text.ToString();                 //記事2
-            m_sp_S3_1 = txt_sonota_kou3.Text.ToString();                //項目3
-            m_sp_S3_2 = txt_sonota_kin3.Text.ToString();                //金額3
-            m_sp_S3_3 = txt_sonota_ki3.Text.ToString();                 //記事3
-            m_sp_S_Kei = txt_sonota_kei.Text.ToString();                //合計3
-            m_sp_Total = txt_goukei.Text.ToString();                       //合計金額
-            m_sp_Total_Zei = txt_zeigoukei.Text.ToString();                // 合計金額（税込）
-            m_sp_Bikou1 = txt_bikou1.Text.ToString();                    // 備考1
-            m_sp_Bikou2 = txt_bikou2.Text.ToString();                    // 備考2
-            m_sp_Ziki1_t = txt_ziki_title1.Text.ToString();               // 自己負担1_タイトル
-            m_sp_Ziki1 = txt_ziki_kin1.Text.ToString();                  // 自己負担1
-            m_sp_Ziki2_t = txt_ziki_title2.Text.ToString();               // 自己負担2_タイトル
-            m_sp_Ziki2 = txt_ziki_kin2.Text.ToString();                  // 自己負担2
-            m_sp_Ziki3_t = txt_ziki_title3.Text.ToString();               // 自己負担3_タイトル
-            m_sp_Ziki3 = txt_ziki_kin3.Text.ToString();                  // 自己負担3
+            m_sp_Ziken = txt_zikenmei.Text;       //件名
+            m_sp_H1_1 = txt_hou_kou1.Text;       //項目1
+            m_sp_H1_2 = txt_hou_kin1.Text;       //金額1
+            m_sp_H1_3 = txt_hou_ki1.Text;        //記事1
+            m_sp_H2_1 = txt_hou_kou2.Text;         //項目2
+            m_sp_H2_2 = txt_hou_kin2.Text;         //金額2
+            m_sp_H2_3 = txt_hou_ki2.Text;          //記事2
+            m_sp_H3_1 = txt_hou_kou3.Text;         //項目3
+            m_sp_H3_2 = txt_hou_kin3.Text;         //金額3
+            m_sp_H3_3 = txt_hou_ki3.Text;          //記事3
+            m_sp_H4_1 = txt_hou_kou4.Text;         //項目4
+            m_sp_H4_2 = txt_hou_kin4.Text;         //金額4
+            m_sp_H4_3 = txt_hou_ki4.Text;          //記事4
+            m_sp_H5_1 = txt_hou_kou5.Text;         //項目5
+            m_sp_H5_2 = txt_hou_kin5.Text;         //金額5
+            m_sp_H5_3 = txt_hou_ki5.Text;          //記事5
+            m_sp_H_Kei = txt_hou_kei.Text;         //合計1
+            m_sp_H_Zeikomi = txt_hou_zeikei.Text; // 本体+税金額計
+            m_sp_H_Zei = txt_zei.Text;
+            m_sp_Z1_1 = txt_zippi_kou1.Text;       //項目1
+            m_sp_Z1_2 = txt_zippi_kin1.Text;       //金額1
+            m_sp_Z1_3 = txt_zippi_ki1.Text;        //記事1
+            m_sp_Z2_1 = txt_zippi_kou2.Text;       //項目2
+            m_sp_Z2_2 = txt_zippi_kin2.Text;       //金額2
+            m_sp_Z2_3 = txt_zippi_ki2.Text;        //記事2
+            m_sp_Z3_1 = txt_zippi_kou3.Text;       //項目3
+            m_sp_Z3_2 = txt_zippi_kin3.Text;       //金額3
+            m_sp_Z3_3 = txt_zippi_ki3.Text;        //記事3
+            m_sp_Z4_1 = txt_zippi_kou4.Text;       //項目4
+            m_sp_Z4_2 = txt_zippi_kin4.Text;       //金額4
+            m_sp_Z4_3 = txt_zippi_ki4.Text;        //記事4
+            m_sp_Z5_1 = txt_zippi_kou5.Text;       //項目5
+            m_sp_Z5_2 = txt_zippi_kin5.Text;       //金額5
+            m_sp_Z5_3 = txt_zippi_ki5.Text;        //記事5
+            m_sp_Z6_1 = txt_zippi_kou6.Text;       //項目6
+            m_sp_Z6_2 = txt_zippi_kin6.Text;       //金額6
+            m_sp_Z6_3 = txt_zippi_ki6.Text;        //記事6
+            m_sp_Z_Kei = txt_zippi_kei.Text;       //合計2
+            m_sp_Z_Zei = txt_uchizei.Text;       // 内税額
+            m_sp_S1_1 = txt_sonota_kou1.Text;                //項目1
+            m_sp_S1_2 = txt_sonota_kin1.Text;                //金額1
+            m_sp_S1_3 = txt_sonota_ki1.Text;                 //記事1
+            m_sp_S2_1 = txt_sonota_kou2.Text;                //項目2
+            m_sp_S2_2 = txt_sonota_kin2.Text;                //金額2
+            m_sp_S2_3 = txt_sonota_ki2.Text;                 //記事2
+            m_sp_S3_1 = txt_sonota_kou3.Text;                //項目3
+            m_sp_S3_2 = txt_sonota_kin3.Text;                //金額3
+            m_sp_S3_3 = txt_sonota_ki3.Text;                 //記事3
+            m_sp_S_Kei = txt_sonota_kei.Text;                //合計3
+            m_sp_Total = txt_goukei.Text;                       //合計金額
+            m_sp_Total_Zei = txt_zeigoukei.Text;                // 合計金額（税込）
+            m_sp_Bikou1 = txt_bikou1.Text;                    // 備考1
+            m_sp_Bikou2 = txt_bikou2.Text;                    // 備考2
+            m_sp_Ziki1_t = txt_ziki_title1.Text;               // 自己負担1_タイトル
+            m_sp_Ziki1 = txt_ziki_kin1.Text;                  // 自己負担1
+            m_sp_Ziki2_t = txt_ziki_title2.Text;               // 自己負担2_タイトル
+            m_sp_Ziki2 = txt_ziki_kin2.Text;                  // 自己負担2
+            m_sp_Ziki3_t = txt_ziki_title3.Text;               // 自己負担3_タイトル
+            m_sp_Ziki3 = txt_ziki_kin3.Text;                  // 自己負担3
         }
 
         /// <summary>
@@ -846,7 +846,7 @@ namespace LANROREX
 
             bool bSet = false;
 
-            int num;
+            int iTeikei;
             // At most 100 questions are asked, one for each slot. Answering No to all of them ends
             // the loop with no slot confirmed.
             for(int i = 0; i < 100; i++)
@@ -854,18 +854,18 @@ namespace LANROREX
                 // The offer starts at the current number and counts upward, wrapping past 99. For
                 // example, a current value of 98 with i = 3 gives 101, and 101 % 100 offers slot
                 // 1.
-                num = (int)num_teikei.Value + i;
+                iTeikei = (int)num_teikei.Value + i;
 
-                if(num > 99)
-                { num = num % 100; }
+                if(iTeikei > 99)
+                { iTeikei = iTeikei % 100; }
 
-                msg2 = "[Yes]:" + num.ToString() + "番にロードします。\r\n";
+                msg2 = "[Yes]:" + iTeikei.ToString() + "番にロードします。\r\n";
                 DialogResult result = MessageBox.Show(msg1 + msg2 + msg3, "質問", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
                 if (result == DialogResult.Yes)
                 {
                     // 設定
                     m_bNumLoad = false;             // イベント防止
-                    this.num_teikei.Value = num;          // 番号設定
+                    this.num_teikei.Value = iTeikei;          // 番号設定
                     m_bNumLoad = true;              // イベント防止
 
                     // The confirmed slot is loaded through SaveZikenbo with false, using the
