@@ -205,24 +205,24 @@ namespace LANROREX
 		/// </summary>
 		private void LoadSaveData(bool bSeikyu, int iMitsuType)
 		{
-			string value = "";
-			int num = 0;
+			string sBuff = "";
+			int iGyou = 0;
 			string path = "";
-			string text = "";
+			string sSiyou = "";
 			// Type 1 and type 2 both use the same section marker, but they read from different
 			// files.
 			if (iMitsuType == 1)
 			{
-				text = "#【M】#";
+				sSiyou = "#【M】#";
 				path = m_ZikenboKaisou + "mm.txt";
 			}
 			else if (iMitsuType == 2)
 			{
-				text = "#【M】#";
-				int num2 = (int)num_teikei.Value;
+				sSiyou = "#【M】#";
+				int iTeikei = (int)num_teikei.Value;
 				// The template number is padded to two digits, so template 3 is read from
 				// "03.txt".
-				path = m_DataSeteiKaisou + "\\User\\ZK\\TK\\" + num2.ToString("d2") + ".txt";
+				path = m_DataSeteiKaisou + "\\User\\ZK\\TK\\" + iTeikei.ToString("d2") + ".txt";
 			}
 			else
 			{
@@ -230,418 +230,418 @@ namespace LANROREX
 				// then stops only on an empty line or at end of file.
 				if (m_iMode == 510)
 				{
-					text = "#【M】#";
+					sSiyou = "#【M】#";
 				}
 				else if (m_iMode == 511 || m_iMode == 512)
 				{
-					text = "#【SR1】#";
+					sSiyou = "#【SR1】#";
 				}
 				else if (m_iMode == 513 || m_iMode == 514)
 				{
-					text = "#【SR2】#";
+					sSiyou = "#【SR2】#";
 				}
 				else if (m_iMode == 515 || m_iMode == 516)
 				{
-					text = "#【SR3】#";
+					sSiyou = "#【SR3】#";
 				}
 				path = DirFileInit(true);
 			}
 			StreamReader streamReader = new StreamReader(path, Encoding.GetEncoding("shift_jis"));
 			// Skips lines up to and including the section marker chosen above. If the marker is
 			// never found, the loop stops at end of file and the field loop below reads past it.
-			while ((value = streamReader.ReadLine()) != text && streamReader.Peek() != -1)
+			while ((sBuff = streamReader.ReadLine()) != sSiyou && streamReader.Peek() != -1)
 			{
 			}
 			// Fields are read by position after the marker: the line count from the marker decides
 			// which control gets a value, so inserting or removing a line in the file shifts every
 			// later field.
-			while (num < 127)
+			while (iGyou < 127)
 			{
 				// ItemFromLine is given whatever ReadLine returns, including null once the file
 				// runs out before 127 lines.
-				value = streamReader.ReadLine();
-				value = ItemFromLine(value, ":");
+				sBuff = streamReader.ReadLine();
+				sBuff = ItemFromLine(sBuff, ":");
 				// Field 4 is used only for the bSeikyu case and field 5 only for the other case.
 				// Type 2 ignores field 4, so a template does not overwrite the client name.
-				if (num == 4)
+				if (iGyou == 4)
 				{
 					if (bSeikyu && iMitsuType != 2)
 					{
-						txt_client.Text = value;
+						txt_client.Text = sBuff;
 					}
 				}
-				else if (num == 5)
+				else if (iGyou == 5)
 				{
 					if (!bSeikyu)
 					{
-						txt_client.Text = value;
+						txt_client.Text = sBuff;
 					}
 				}
-				else if (num == 6)
+				else if (iGyou == 6)
 				{
-					txt_zikenmei.Text = value;
+					txt_zikenmei.Text = sBuff;
 				}
-				else if (num == 7)
+				else if (iGyou == 7)
 				{
-					txt_hou_kou1.Text = value;
+					txt_hou_kou1.Text = sBuff;
 				}
-				else if (num == 8)
+				else if (iGyou == 8)
 				{
-					txt_hou_kou2.Text = value;
+					txt_hou_kou2.Text = sBuff;
 				}
-				else if (num == 9)
+				else if (iGyou == 9)
 				{
-					txt_hou_kou3.Text = value;
+					txt_hou_kou3.Text = sBuff;
 				}
-				else if (num == 10)
+				else if (iGyou == 10)
 				{
-					txt_hou_kou4.Text = value;
+					txt_hou_kou4.Text = sBuff;
 				}
-				else if (num == 11)
+				else if (iGyou == 11)
 				{
-					txt_hou_kou5.Text = value;
+					txt_hou_kou5.Text = sBuff;
 				}
-				else if (num == 12)
+				else if (iGyou == 12)
 				{
-					txt_hou_kin1.Text = value;
+					txt_hou_kin1.Text = sBuff;
 				}
-				else if (num == 13)
+				else if (iGyou == 13)
 				{
-					txt_hou_kin2.Text = value;
+					txt_hou_kin2.Text = sBuff;
 				}
-				else if (num == 14)
+				else if (iGyou == 14)
 				{
-					txt_hou_kin3.Text = value;
+					txt_hou_kin3.Text = sBuff;
 				}
-				else if (num == 15)
+				else if (iGyou == 15)
 				{
-					txt_hou_kin4.Text = value;
+					txt_hou_kin4.Text = sBuff;
 				}
-				else if (num == 16)
+				else if (iGyou == 16)
 				{
-					txt_hou_kin5.Text = value;
+					txt_hou_kin5.Text = sBuff;
 				}
-				else if (num == 17)
+				else if (iGyou == 17)
 				{
 					// Fields 17 to 21 and fields 22 to 26 hold two versions of the same five
 					// columns. Only the set that matches bSeikyu is shown.
 					if (bSeikyu)
 					{
-						txt_hou_ki1.Text = value;
+						txt_hou_ki1.Text = sBuff;
 					}
 				}
-				else if (num == 18)
+				else if (iGyou == 18)
 				{
 					if (bSeikyu)
 					{
-						txt_hou_ki2.Text = value;
+						txt_hou_ki2.Text = sBuff;
 					}
 				}
-				else if (num == 19)
+				else if (iGyou == 19)
 				{
 					if (bSeikyu)
 					{
-						txt_hou_ki3.Text = value;
+						txt_hou_ki3.Text = sBuff;
 					}
 				}
-				else if (num == 20)
+				else if (iGyou == 20)
 				{
 					if (bSeikyu)
 					{
-						txt_hou_ki4.Text = value;
+						txt_hou_ki4.Text = sBuff;
 					}
 				}
-				else if (num == 21)
+				else if (iGyou == 21)
 				{
 					if (bSeikyu)
 					{
-						txt_hou_ki5.Text = value;
+						txt_hou_ki5.Text = sBuff;
 					}
 				}
-				else if (num == 22)
+				else if (iGyou == 22)
 				{
 					if (!bSeikyu)
 					{
-						txt_hou_ki1.Text = value;
+						txt_hou_ki1.Text = sBuff;
 					}
 				}
-				else if (num == 23)
+				else if (iGyou == 23)
 				{
 					if (!bSeikyu)
 					{
-						txt_hou_ki2.Text = value;
+						txt_hou_ki2.Text = sBuff;
 					}
 				}
-				else if (num == 24)
+				else if (iGyou == 24)
 				{
 					if (!bSeikyu)
 					{
-						txt_hou_ki3.Text = value;
+						txt_hou_ki3.Text = sBuff;
 					}
 				}
-				else if (num == 25)
+				else if (iGyou == 25)
 				{
 					if (!bSeikyu)
 					{
-						txt_hou_ki4.Text = value;
+						txt_hou_ki4.Text = sBuff;
 					}
 				}
-				else if (num == 26)
+				else if (iGyou == 26)
 				{
 					if (!bSeikyu)
 					{
-						txt_hou_ki5.Text = value;
+						txt_hou_ki5.Text = sBuff;
 					}
 				}
-				else if (num == 27)
+				else if (iGyou == 27)
 				{
 					// Empty totals are shown as "0" so that the later double.Parse of these boxes
 					// does not fail on an empty string.
-					if (value == "")
+					if (sBuff == "")
 					{
-						value = "0";
+						sBuff = "0";
 					}
-					txt_hou_kei.Text = value;
+					txt_hou_kei.Text = sBuff;
 				}
-				else if (num == 28)
+				else if (iGyou == 28)
 				{
-					if (value == "")
+					if (sBuff == "")
 					{
-						value = "0";
+						sBuff = "0";
 					}
-					txt_zei.Text = value;
+					txt_zei.Text = sBuff;
 				}
-				else if (num == 29)
+				else if (iGyou == 29)
 				{
-					if (value == "")
+					if (sBuff == "")
 					{
-						value = "0";
+						sBuff = "0";
 					}
-					txt_hou_zeikei.Text = value;
+					txt_hou_zeikei.Text = sBuff;
 				}
-				else if (num == 30)
+				else if (iGyou == 30)
 				{
-					txt_zippi_kou1.Text = value;
+					txt_zippi_kou1.Text = sBuff;
 				}
-				else if (num == 31)
+				else if (iGyou == 31)
 				{
-					txt_zippi_kou2.Text = value;
+					txt_zippi_kou2.Text = sBuff;
 				}
-				else if (num == 32)
+				else if (iGyou == 32)
 				{
-					txt_zippi_kou3.Text = value;
+					txt_zippi_kou3.Text = sBuff;
 				}
-				else if (num == 33)
+				else if (iGyou == 33)
 				{
-					txt_zippi_kou4.Text = value;
+					txt_zippi_kou4.Text = sBuff;
 				}
-				else if (num == 34)
+				else if (iGyou == 34)
 				{
-					txt_zippi_kou5.Text = value;
+					txt_zippi_kou5.Text = sBuff;
 				}
-				else if (num == 35)
+				else if (iGyou == 35)
 				{
-					txt_zippi_kou6.Text = value;
+					txt_zippi_kou6.Text = sBuff;
 				}
-				else if (num == 36)
+				else if (iGyou == 36)
 				{
-					txt_zippi_kin1.Text = value;
+					txt_zippi_kin1.Text = sBuff;
 				}
-				else if (num == 37)
+				else if (iGyou == 37)
 				{
-					txt_zippi_kin2.Text = value;
+					txt_zippi_kin2.Text = sBuff;
 				}
-				else if (num == 38)
+				else if (iGyou == 38)
 				{
-					txt_zippi_kin3.Text = value;
+					txt_zippi_kin3.Text = sBuff;
 				}
-				else if (num == 39)
+				else if (iGyou == 39)
 				{
-					txt_zippi_kin4.Text = value;
+					txt_zippi_kin4.Text = sBuff;
 				}
-				else if (num == 40)
+				else if (iGyou == 40)
 				{
-					txt_zippi_kin5.Text = value;
+					txt_zippi_kin5.Text = sBuff;
 				}
-				else if (num == 41)
+				else if (iGyou == 41)
 				{
-					txt_zippi_kin6.Text = value;
+					txt_zippi_kin6.Text = sBuff;
 				}
-				else if (num == 42)
+				else if (iGyou == 42)
 				{
 					if (bSeikyu)
 					{
-						txt_zippi_ki1.Text = value;
+						txt_zippi_ki1.Text = sBuff;
 					}
 				}
-				else if (num == 43)
+				else if (iGyou == 43)
 				{
 					if (bSeikyu)
 					{
-						txt_zippi_ki2.Text = value;
+						txt_zippi_ki2.Text = sBuff;
 					}
 				}
-				else if (num == 44)
+				else if (iGyou == 44)
 				{
 					if (bSeikyu)
 					{
-						txt_zippi_ki3.Text = value;
+						txt_zippi_ki3.Text = sBuff;
 					}
 				}
-				else if (num == 45)
+				else if (iGyou == 45)
 				{
 					if (bSeikyu)
 					{
-						txt_zippi_ki4.Text = value;
+						txt_zippi_ki4.Text = sBuff;
 					}
 				}
-				else if (num == 46)
+				else if (iGyou == 46)
 				{
 					if (bSeikyu)
 					{
-						txt_zippi_ki5.Text = value;
+						txt_zippi_ki5.Text = sBuff;
 					}
 				}
-				else if (num == 47)
+				else if (iGyou == 47)
 				{
 					if (bSeikyu)
 					{
-						txt_zippi_ki6.Text = value;
+						txt_zippi_ki6.Text = sBuff;
 					}
 				}
-				else if (num == 48)
+				else if (iGyou == 48)
 				{
 					if (!bSeikyu)
 					{
-						txt_zippi_ki1.Text = value;
+						txt_zippi_ki1.Text = sBuff;
 					}
 				}
-				else if (num == 49)
+				else if (iGyou == 49)
 				{
 					if (!bSeikyu)
 					{
-						txt_zippi_ki2.Text = value;
+						txt_zippi_ki2.Text = sBuff;
 					}
 				}
-				else if (num == 50)
+				else if (iGyou == 50)
 				{
 					if (!bSeikyu)
 					{
-						txt_zippi_ki3.Text = value;
+						txt_zippi_ki3.Text = sBuff;
 					}
 				}
-				else if (num == 51)
+				else if (iGyou == 51)
 				{
 					if (!bSeikyu)
 					{
-						txt_zippi_ki4.Text = value;
+						txt_zippi_ki4.Text = sBuff;
 					}
 				}
-				else if (num == 52)
+				else if (iGyou == 52)
 				{
 					if (!bSeikyu)
 					{
-						txt_zippi_ki5.Text = value;
+						txt_zippi_ki5.Text = sBuff;
 					}
 				}
-				else if (num == 53)
+				else if (iGyou == 53)
 				{
 					if (!bSeikyu)
 					{
-						txt_zippi_ki6.Text = value;
+						txt_zippi_ki6.Text = sBuff;
 					}
 				}
-				else if (num == 54)
+				else if (iGyou == 54)
 				{
-					if (value == "")
+					if (sBuff == "")
 					{
-						value = "0";
+						sBuff = "0";
 					}
-					txt_zippi_kei.Text = value;
+					txt_zippi_kei.Text = sBuff;
 				}
-				else if (num == 55)
+				else if (iGyou == 55)
 				{
-					txt_sonota_kou1.Text = value;
+					txt_sonota_kou1.Text = sBuff;
 				}
-				else if (num == 56)
+				else if (iGyou == 56)
 				{
-					txt_sonota_kou2.Text = value;
+					txt_sonota_kou2.Text = sBuff;
 				}
-				else if (num == 57)
+				else if (iGyou == 57)
 				{
-					txt_sonota_kou3.Text = value;
+					txt_sonota_kou3.Text = sBuff;
 				}
-				else if (num == 58)
+				else if (iGyou == 58)
 				{
-					txt_sonota_kin1.Text = value;
+					txt_sonota_kin1.Text = sBuff;
 				}
-				else if (num == 59)
+				else if (iGyou == 59)
 				{
-					txt_sonota_kin2.Text = value;
+					txt_sonota_kin2.Text = sBuff;
 				}
-				else if (num == 60)
+				else if (iGyou == 60)
 				{
-					txt_sonota_kin3.Text = value;
+					txt_sonota_kin3.Text = sBuff;
 				}
-				else if (num == 61)
+				else if (iGyou == 61)
 				{
 					if (bSeikyu)
 					{
-						txt_sonota_ki1.Text = value;
+						txt_sonota_ki1.Text = sBuff;
 					}
 				}
-				else if (num == 62)
+				else if (iGyou == 62)
 				{
 					if (bSeikyu)
 					{
-						txt_sonota_ki2.Text = value;
+						txt_sonota_ki2.Text = sBuff;
 					}
 				}
-				else if (num == 63)
+				else if (iGyou == 63)
 				{
 					if (bSeikyu)
 					{
-						txt_sonota_ki3.Text = value;
+						txt_sonota_ki3.Text = sBuff;
 					}
 				}
-				else if (num == 64)
+				else if (iGyou == 64)
 				{
 					if (!bSeikyu)
 					{
-						txt_sonota_ki1.Text = value;
+						txt_sonota_ki1.Text = sBuff;
 					}
 				}
-				else if (num == 65)
+				else if (iGyou == 65)
 				{
 					if (!bSeikyu)
 					{
-						txt_sonota_ki2.Text = value;
+						txt_sonota_ki2.Text = sBuff;
 					}
 				}
-				else if (num == 66)
+				else if (iGyou == 66)
 				{
 					if (!bSeikyu)
 					{
-						txt_sonota_ki3.Text = value;
+						txt_sonota_ki3.Text = sBuff;
 					}
 				}
-				else if (num == 67)
+				else if (iGyou == 67)
 				{
-					if (value == "")
+					if (sBuff == "")
 					{
-						value = "0";
+						sBuff = "0";
 					}
-					txt_sonota_kei.Text = value;
+					txt_sonota_kei.Text = sBuff;
 				}
-				else if (num == 68)
+				else if (iGyou == 68)
 				{
-					if (value == "")
+					if (sBuff == "")
 					{
-						value = "0";
+						sBuff = "0";
 					}
-					txt_goukei.Text = value;
+					txt_goukei.Text = sBuff;
 				}
-				else if (num == 69)
+				else if (iGyou == 69)
 				{
 					// Memo, issue date, deadline, tax settings, account and sender fields apply
 					// only when iMitsuType is not 1. Type 1 keeps whatever the form already shows
@@ -650,61 +650,61 @@ namespace LANROREX
 					{
 						if (bSeikyu)
 						{
-							txt_bikou1.Text = value;
+							txt_bikou1.Text = sBuff;
 						}
 					}
 				}
-				else if (num == 70)
+				else if (iGyou == 70)
 				{
 					if (iMitsuType != 1)
 					{
 						if (bSeikyu)
 						{
-							txt_bikou2.Text = value;
+							txt_bikou2.Text = sBuff;
 						}
 					}
 				}
-				else if (num == 71)
+				else if (iGyou == 71)
 				{
 					if (iMitsuType != 1 && !bSeikyu)
 					{
-						txt_bikou1.Text = value;
+						txt_bikou1.Text = sBuff;
 					}
 				}
-				else if (num == 72)
+				else if (iGyou == 72)
 				{
 					if (iMitsuType != 1 && !bSeikyu)
 					{
-						txt_bikou2.Text = value;
+						txt_bikou2.Text = sBuff;
 					}
 				}
-				else if (num == 73)
+				else if (iGyou == 73)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_ziki_title1.Text = value;
+						txt_ziki_title1.Text = sBuff;
 					}
 				}
-				else if (num == 74)
+				else if (iGyou == 74)
 				{
 					if (iMitsuType != 1)
 					{
 						// まだ保存していない書面の空の時期金額は画面の初期値に。空のままでは計算（btn_ziki2/3、
 						// CheckBunkatsu、TotalZei の税率）で例外になる
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "0";
+							sBuff = "0";
 						}
-						txt_ziki_kin1.Text = value;
+						txt_ziki_kin1.Text = sBuff;
 					}
 				}
-				else if (num == 75)
+				else if (iGyou == 75)
 				{
 					if (iMitsuType != 1)
 					{
 						// An empty title disables the matching title and amount boxes, so an
 						// unused extra row cannot be edited.
-						if (value != "")
+						if (sBuff != "")
 						{
 							txt_ziki_title2.Enabled = true;
 							txt_ziki_kin2.Enabled = true;
@@ -714,25 +714,25 @@ namespace LANROREX
 							txt_ziki_title2.Enabled = false;
 							txt_ziki_kin2.Enabled = false;
 						}
-						txt_ziki_title2.Text = value;
+						txt_ziki_title2.Text = sBuff;
 					}
 				}
-				else if (num == 76)
+				else if (iGyou == 76)
 				{
 					if (iMitsuType != 1)
 					{
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "0";
+							sBuff = "0";
 						}
-						txt_ziki_kin2.Text = value;
+						txt_ziki_kin2.Text = sBuff;
 					}
 				}
-				else if (num == 77)
+				else if (iGyou == 77)
 				{
 					if (iMitsuType != 1)
 					{
-						if (value != "")
+						if (sBuff != "")
 						{
 							txt_ziki_title3.Enabled = true;
 							txt_ziki_kin3.Enabled = true;
@@ -742,18 +742,18 @@ namespace LANROREX
 							txt_ziki_title3.Enabled = false;
 							txt_ziki_kin3.Enabled = false;
 						}
-						txt_ziki_title3.Text = value;
+						txt_ziki_title3.Text = sBuff;
 					}
 				}
-				else if (num == 78)
+				else if (iGyou == 78)
 				{
 					if (iMitsuType != 1)
 					{
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "0";
+							sBuff = "0";
 						}
-						txt_ziki_kin3.Text = value;
+						txt_ziki_kin3.Text = sBuff;
 						// A type 2 template ends at field 78. Stopping here leaves the issue date,
 						// tax, account and sender fields as they were before the load.
 						if (iMitsuType == 2)
@@ -762,97 +762,97 @@ namespace LANROREX
 						}
 					}
 				}
-				else if (num == 79)
+				else if (iGyou == 79)
 				{
 					if (iMitsuType != 1)
 					{
 						if (bSeikyu)
 						{
-							txt_hakkou_nen.Text = value;
+							txt_hakkou_nen.Text = sBuff;
 						}
 					}
 				}
-				else if (num == 80)
+				else if (iGyou == 80)
 				{
 					if (iMitsuType != 1)
 					{
 						if (bSeikyu)
 						{
-							txt_hakkou_gatsu.Text = value;
+							txt_hakkou_gatsu.Text = sBuff;
 						}
 					}
 				}
-				else if (num == 81)
+				else if (iGyou == 81)
 				{
 					if (iMitsuType != 1)
 					{
 						if (bSeikyu)
 						{
-							txt_hakkou_bi.Text = value;
+							txt_hakkou_bi.Text = sBuff;
 						}
 					}
 				}
-				else if (num == 82)
+				else if (iGyou == 82)
 				{
 					if (iMitsuType != 1 && !bSeikyu)
 					{
-						txt_hakkou_nen.Text = value;
+						txt_hakkou_nen.Text = sBuff;
 					}
 				}
-				else if (num == 83)
+				else if (iGyou == 83)
 				{
 					if (iMitsuType != 1 && !bSeikyu)
 					{
-						txt_hakkou_gatsu.Text = value;
+						txt_hakkou_gatsu.Text = sBuff;
 					}
 				}
-				else if (num == 84)
+				else if (iGyou == 84)
 				{
 					if (iMitsuType != 1 && !bSeikyu)
 					{
-						txt_hakkou_bi.Text = value;
+						txt_hakkou_bi.Text = sBuff;
 					}
 				}
-				else if (num == 85)
+				else if (iGyou == 85)
 				{
 					if (iMitsuType != 1)
 					{
 						// 空の有効期限も画面の初期値に
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "3";
+							sBuff = "3";
 						}
-						txt_mitsumorikigen.Text = value;
+						txt_mitsumorikigen.Text = sBuff;
 					}
 				}
-				else if (num == 86)
+				else if (iGyou == 86)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kigen_nen.Text = value;
+						txt_kigen_nen.Text = sBuff;
 					}
 				}
-				else if (num == 87)
+				else if (iGyou == 87)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kigen_gatsu.Text = value;
+						txt_kigen_gatsu.Text = sBuff;
 					}
 				}
-				else if (num == 88)
+				else if (iGyou == 88)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kigen_bi.Text = value;
+						txt_kigen_bi.Text = sBuff;
 					}
 				}
-				else if (num == 89)
+				else if (iGyou == 89)
 				{
 					if (iMitsuType != 1)
 					{
 						// Only the exact text "1" selects the taxable option. Any other value,
 						// including an empty one, selects the non-taxable option.
-						if (value == "1")
+						if (sBuff == "1")
 						{
 							r_kazei.Checked = true;
 						}
@@ -862,29 +862,29 @@ namespace LANROREX
 						}
 					}
 				}
-				else if (num == 90)
+				else if (iGyou == 90)
 				{
 					if (iMitsuType != 1)
 					{
 						// 空の税率も画面の初期値に
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "10";
+							sBuff = "10";
 						}
-						txt_parsent.Text = value;
+						txt_parsent.Text = sBuff;
 					}
 				}
-				else if (num == 91)
+				else if (iGyou == 91)
 				{
 					if (iMitsuType != 1)
 					{
 						// "sute" and "si" select two of the rounding options. Any other text falls
 						// through to the third.
-						if (value == "sute")
+						if (sBuff == "sute")
 						{
 							r_kirisute.Checked = true;
 						}
-						else if (value == "si")
+						else if (sBuff == "si")
 						{
 							r_shishagonyu.Checked = true;
 						}
@@ -894,50 +894,50 @@ namespace LANROREX
 						}
 					}
 				}
-				else if (num == 92)
+				else if (iGyou == 92)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kouza1_number.Text = value;
+						txt_kouza1_number.Text = sBuff;
 					}
 				}
-				else if (num == 93)
+				else if (iGyou == 93)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kouza1_meigi.Text = value;
+						txt_kouza1_meigi.Text = sBuff;
 					}
 				}
-				else if (num == 94)
+				else if (iGyou == 94)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kouza2_number.Text = value;
+						txt_kouza2_number.Text = sBuff;
 					}
 				}
-				else if (num == 95)
+				else if (iGyou == 95)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_kouza2_meigi.Text = value;
+						txt_kouza2_meigi.Text = sBuff;
 					}
 				}
-				else if (num == 96)
+				else if (iGyou == 96)
 				{
 					if (iMitsuType != 1)
 					{
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "3";
+							sBuff = "3";
 						}
-						txt_mitsumorikigen.Text = value;
+						txt_mitsumorikigen.Text = sBuff;
 					}
 				}
-				else if (num == 97)
+				else if (iGyou == 97)
 				{
 					if (iMitsuType != 1)
 					{
-						if (value == "1")
+						if (sBuff == "1")
 						{
 							c_heishafutan.Checked = true;
 						}
@@ -947,44 +947,44 @@ namespace LANROREX
 						}
 					}
 				}
-				else if (num == 98)
+				else if (iGyou == 98)
 				{
 					if (iMitsuType != 1)
 					{
 						// 空の支払期限も画面の初期値に
-						if (value == "")
+						if (sBuff == "")
 						{
-							value = "14";
+							sBuff = "14";
 						}
-						txt_hyoujunnkigen.Text = value;
+						txt_hyoujunnkigen.Text = sBuff;
 					}
 				}
-				else if (num == 99)
+				else if (iGyou == 99)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_jyusho.Text = value;
+						txt_jyusho.Text = sBuff;
 					}
 				}
-				else if (num == 100)
+				else if (iGyou == 100)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_meishou.Text = value;
+						txt_meishou.Text = sBuff;
 					}
 				}
-				else if (num == 101)
+				else if (iGyou == 101)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_daihyou.Text = value;
+						txt_daihyou.Text = sBuff;
 					}
 				}
-				else if (num == 102)
+				else if (iGyou == 102)
 				{
 					if (iMitsuType != 1)
 					{
-						if (value == "1")
+						if (sBuff == "1")
 						{
 							r_inari.Checked = true;
 						}
@@ -994,79 +994,79 @@ namespace LANROREX
 						}
 					}
 				}
-				else if (num == 103)
+				else if (iGyou == 103)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_tel.Text = value;
+						txt_tel.Text = sBuff;
 					}
 				}
-				else if (num == 104)
+				else if (iGyou == 104)
 				{
 					if (iMitsuType != 1)
 					{
-						txt_fax.Text = value;
+						txt_fax.Text = sBuff;
 					}
 				}
-				else if (num == 105)
+				else if (iGyou == 105)
 				{
-					txt_hou_date1.Text = value;
+					txt_hou_date1.Text = sBuff;
 				}
-				else if (num == 106)
+				else if (iGyou == 106)
 				{
-					txt_hou_date2.Text = value;
+					txt_hou_date2.Text = sBuff;
 				}
-				else if (num == 107)
+				else if (iGyou == 107)
 				{
-					txt_hou_date3.Text = value;
+					txt_hou_date3.Text = sBuff;
 				}
-				else if (num == 108)
+				else if (iGyou == 108)
 				{
-					txt_hou_date4.Text = value;
+					txt_hou_date4.Text = sBuff;
 				}
-				else if (num == 109)
+				else if (iGyou == 109)
 				{
-					txt_hou_date5.Text = value;
+					txt_hou_date5.Text = sBuff;
 				}
-				else if (num == 110)
+				else if (iGyou == 110)
 				{
-					txt_zippi_date1.Text = value;
+					txt_zippi_date1.Text = sBuff;
 				}
-				else if (num == 111)
+				else if (iGyou == 111)
 				{
-					txt_zippi_date2.Text = value;
+					txt_zippi_date2.Text = sBuff;
 				}
-				else if (num == 112)
+				else if (iGyou == 112)
 				{
-					txt_zippi_date3.Text = value;
+					txt_zippi_date3.Text = sBuff;
 				}
-				else if (num == 113)
+				else if (iGyou == 113)
 				{
-					txt_zippi_date4.Text = value;
+					txt_zippi_date4.Text = sBuff;
 				}
-				else if (num == 114)
+				else if (iGyou == 114)
 				{
-					txt_zippi_date5.Text = value;
+					txt_zippi_date5.Text = sBuff;
 				}
-				else if (num == 115)
+				else if (iGyou == 115)
 				{
-					txt_zippi_date6.Text = value;
+					txt_zippi_date6.Text = sBuff;
 				}
-				else if (num == 116)
+				else if (iGyou == 116)
 				{
-					txt_sonota_date1.Text = value;
+					txt_sonota_date1.Text = sBuff;
 				}
-				else if (num == 117)
+				else if (iGyou == 117)
 				{
-					txt_sonota_date2.Text = value;
+					txt_sonota_date2.Text = sBuff;
 				}
-				else if (num == 118)
+				else if (iGyou == 118)
 				{
-					txt_sonota_date3.Text = value;
+					txt_sonota_date3.Text = sBuff;
 				}
-				else if (num == 119)
+				else if (iGyou == 119)
 				{
-					if (value == "1")
+					if (sBuff == "1")
 					{
 						c_zei1.Checked = true;
 					}
@@ -1075,9 +1075,9 @@ namespace LANROREX
 						c_zei1.Checked = false;
 					}
 				}
-				else if (num == 120)
+				else if (iGyou == 120)
 				{
-					if (value == "1")
+					if (sBuff == "1")
 					{
 						c_zei2.Checked = true;
 					}
@@ -1086,9 +1086,9 @@ namespace LANROREX
 						c_zei2.Checked = false;
 					}
 				}
-				else if (num == 121)
+				else if (iGyou == 121)
 				{
-					if (value == "1")
+					if (sBuff == "1")
 					{
 						c_zei3.Checked = true;
 					}
@@ -1097,9 +1097,9 @@ namespace LANROREX
 						c_zei3.Checked = false;
 					}
 				}
-				else if (num == 122)
+				else if (iGyou == 122)
 				{
-					if (value == "1")
+					if (sBuff == "1")
 					{
 						c_zei4.Checked = true;
 					}
@@ -1108,9 +1108,9 @@ namespace LANROREX
 						c_zei4.Checked = false;
 					}
 				}
-				else if (num == 123)
+				else if (iGyou == 123)
 				{
-					if (value == "1")
+					if (sBuff == "1")
 					{
 						c_zei5.Checked = true;
 					}
@@ -1119,9 +1119,9 @@ namespace LANROREX
 						c_zei5.Checked = false;
 					}
 				}
-				else if (num == 124)
+				else if (iGyou == 124)
 				{
-					if (value == "1")
+					if (sBuff == "1")
 					{
 						c_zei6.Checked = true;
 					}
@@ -1130,15 +1130,15 @@ namespace LANROREX
 						c_zei6.Checked = false;
 					}
 				}
-				else if (num == 125)
+				else if (iGyou == 125)
 				{
-					txt_uchizei.Text = value;
+					txt_uchizei.Text = sBuff;
 				}
-				else if (num == 126)
+				else if (iGyou == 126)
 				{
-					txt_tourokunum.Text = value;
+					txt_tourokunum.Text = sBuff;
 				}
-				num++;
+				iGyou++;
 			}
 			// Totals are recalculated from the values just loaded instead of relying only on the
 			// stored totals.
@@ -1154,8 +1154,8 @@ namespace LANROREX
 		private void LoadYokuTukauData()
 		{
 			string path = "";
-			string text = "";
-			int num = 0;
+			string sBuff = "";
+			int iGyou = 0;
 			path = m_DataSeteiKaisou + "\\User\\ZK\\yk.txt";
 			if (!File.Exists(path))
 			{
@@ -1163,14 +1163,14 @@ namespace LANROREX
 			}
 			StreamReader streamReader = new StreamReader(path, Encoding.GetEncoding("shift_jis"));
 			// Discards the header line. The fixed-position fields start on the line after it.
-			text = streamReader.ReadLine();
+			sBuff = streamReader.ReadLine();
 			for (;;)
 			{
-				text = streamReader.ReadLine();
-				text = ItemFromLine(text, ":");
-				if (num == 1)
+				sBuff = streamReader.ReadLine();
+				sBuff = ItemFromLine(sBuff, ":");
+				if (iGyou == 1)
 				{
-					if (text == "1")
+					if (sBuff == "1")
 					{
 						r_kazei.Checked = true;
 					}
@@ -1179,17 +1179,17 @@ namespace LANROREX
 						r_hikazei.Checked = true;
 					}
 				}
-				else if (num == 2)
+				else if (iGyou == 2)
 				{
-					txt_parsent.Text = text;
+					txt_parsent.Text = sBuff;
 				}
-				else if (num == 3)
+				else if (iGyou == 3)
 				{
-					if (text == "sute")
+					if (sBuff == "sute")
 					{
 						r_kirisute.Checked = true;
 					}
-					else if (text == "si")
+					else if (sBuff == "si")
 					{
 						r_shishagonyu.Checked = true;
 					}
@@ -1198,29 +1198,29 @@ namespace LANROREX
 						r_kiriage.Checked = true;
 					}
 				}
-				else if (num == 4)
+				else if (iGyou == 4)
 				{
-					txt_kouza1_number.Text = text;
+					txt_kouza1_number.Text = sBuff;
 				}
-				else if (num == 5)
+				else if (iGyou == 5)
 				{
-					txt_kouza1_meigi.Text = text;
+					txt_kouza1_meigi.Text = sBuff;
 				}
-				else if (num == 6)
+				else if (iGyou == 6)
 				{
-					txt_kouza2_number.Text = text;
+					txt_kouza2_number.Text = sBuff;
 				}
-				else if (num == 7)
+				else if (iGyou == 7)
 				{
-					txt_kouza2_meigi.Text = text;
+					txt_kouza2_meigi.Text = sBuff;
 				}
-				else if (num == 8)
+				else if (iGyou == 8)
 				{
-					txt_mitsumorikigen.Text = text;
+					txt_mitsumorikigen.Text = sBuff;
 				}
-				else if (num == 9)
+				else if (iGyou == 9)
 				{
-					if (text == "1")
+					if (sBuff == "1")
 					{
 						c_heishafutan.Checked = true;
 					}
@@ -1229,25 +1229,25 @@ namespace LANROREX
 						c_heishafutan.Checked = false;
 					}
 				}
-				else if (num == 10)
+				else if (iGyou == 10)
 				{
-					txt_hyoujunnkigen.Text = text;
+					txt_hyoujunnkigen.Text = sBuff;
 				}
-				else if (num == 11)
+				else if (iGyou == 11)
 				{
-					txt_jyusho.Text = text;
+					txt_jyusho.Text = sBuff;
 				}
-				else if (num == 12)
+				else if (iGyou == 12)
 				{
-					txt_meishou.Text = text;
+					txt_meishou.Text = sBuff;
 				}
-				else if (num == 13)
+				else if (iGyou == 13)
 				{
-					txt_daihyou.Text = text;
+					txt_daihyou.Text = sBuff;
 				}
-				else if (num == 14)
+				else if (iGyou == 14)
 				{
-					if (text == "1")
+					if (sBuff == "1")
 					{
 						r_inari.Checked = true;
 					}
@@ -1256,22 +1256,22 @@ namespace LANROREX
 						r_innashi.Checked = true;
 					}
 				}
-				else if (num == 15)
+				else if (iGyou == 15)
 				{
-					txt_tel.Text = text;
+					txt_tel.Text = sBuff;
 				}
-				else if (num == 16)
+				else if (iGyou == 16)
 				{
-					txt_fax.Text = text;
+					txt_fax.Text = sBuff;
 				}
-				else if (num == 17)
+				else if (iGyou == 17)
 				{
-					txt_tourokunum.Text = text;
+					txt_tourokunum.Text = sBuff;
 				}
-				num++;
+				iGyou++;
 				// Exactly 18 lines are read after the header. A shorter file passes null to
 				// ItemFromLine.
-				if (num >= 18)
+				if (iGyou >= 18)
 				{
 					break;
 				}
@@ -1282,32 +1282,32 @@ namespace LANROREX
 		private void SetToday()
 		{
 			// The year is stored as two digits based on 2000, so 2024 is shown as "24".
-			int num = DateTime.Now.Year - 2000;
-			int num2 = DateTime.Now.Month;
-			int num3 = DateTime.Now.Day;
-			txt_hakkou_nen.Text = num.ToString();
-			txt_hakkou_gatsu.Text = num2.ToString();
-			txt_hakkou_bi.Text = num3.ToString();
+			int iNen = DateTime.Now.Year - 2000;
+			int iTuki = DateTime.Now.Month;
+			int iHi = DateTime.Now.Day;
+			txt_hakkou_nen.Text = iNen.ToString();
+			txt_hakkou_gatsu.Text = iTuki.ToString();
+			txt_hakkou_bi.Text = iHi.ToString();
 			// Only the modes 511, 513 and 515 fill in a deadline. It is today's date plus the
 			// number of days in txt_hyoujunnkigen, with an empty box counted as 0 days.
 			if (m_iMode == 511 || m_iMode == 513 || m_iMode == 515)
 			{
 				DateTime now = DateTime.Now;
-				string s = txt_hyoujunnkigen.Text;
-				if (s == "")
+				string sNissu = txt_hyoujunnkigen.Text;
+				if (sNissu == "")
 				{
-					s = "0";
+					sNissu = "0";
 				}
 				// int.Parse throws if the days box holds anything that is not an integer.
-				int num4 = int.Parse(s);
+				int iNissu = int.Parse(sNissu);
 				// The deadline uses calendar days, so with 30 days, 20 Jan becomes 19 Feb.
-				now = now.AddDays(num4);
-				num = now.Year - 2000;
-				num2 = now.Month;
-				num3 = now.Day;
-				txt_kigen_nen.Text = num.ToString();
-				txt_kigen_gatsu.Text = num2.ToString();
-				txt_kigen_bi.Text = num3.ToString();
+				now = now.AddDays(iNissu);
+				iNen = now.Year - 2000;
+				iTuki = now.Month;
+				iHi = now.Day;
+				txt_kigen_nen.Text = iNen.ToString();
+				txt_kigen_gatsu.Text = iTuki.ToString();
+				txt_kigen_bi.Text = iHi.ToString();
 			}
 		}
 
@@ -1375,18 +1375,18 @@ namespace LANROREX
 		/// </summary>
 		private string CutCamma(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMoji = "";
+			string sReturn = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				text = sInput.Substring(i, 1);
-				if (text == ",")
+				sMoji = sInput.Substring(i, 1);
+				if (sMoji == ",")
 				{
-					text = "";
+					sMoji = "";
 				}
-				text2 += text;
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1452,30 +1452,30 @@ namespace LANROREX
 		/// </summary>
 		private string KingakuChange(string sInput)
 		{
-			string text = "";
+			string sReturn = "";
 			if (sInput.Length == 0)
 			{
-				return text;
+				return sReturn;
 			}
-			text = ConvertToHankakuOrHifunOrComma(sInput);
-			text = CutDoubleHaifun(text);
+			sReturn = ConvertToHankakuOrHifunOrComma(sInput);
+			sReturn = CutDoubleHaifun(sReturn);
 			// A lone "-" is kept so the user can start typing a negative number.
-			if (text.Length > 1)
+			if (sReturn.Length > 1)
 			{
-				text = CutLastHaifun(text);
+				sReturn = CutLastHaifun(sReturn);
 			}
-			return text;
+			return sReturn;
 		}
 
 		private string KingakuChangeNotMainasu(string sInput)
 		{
-			string text = "";
+			string sReturn = "";
 			if (sInput.Length == 0)
 			{
-				return text;
+				return sReturn;
 			}
-			text = ConvertToHankakuOrComma(sInput);
-			return text;
+			sReturn = ConvertToHankakuOrComma(sInput);
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1486,72 +1486,72 @@ namespace LANROREX
 		/// </summary>
 		private string SeigouseiMainasu(string sInput)
 		{
-			string text = "";
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
-			bool flag = false;
-			bool flag2 = false;
+			string sReturn = "";
+			string sSuuchi = "";
+			string sSeigou = "";
+			string sMoji = "";
+			bool bZero = false;
+			bool bMainasu = false;
 			if (sInput.Length == 0)
 			{
-				text = "";
-				return text;
+				sReturn = "";
+				return sReturn;
 			}
 			if (sInput.Substring(0, 1) == "-")
 			{
-				flag2 = true;
-				text2 = "-";
+				bMainasu = true;
+				sSuuchi = "-";
 				if (sInput.Length == 1)
 				{
-					text = "-";
-					return text;
+					sReturn = "-";
+					return sReturn;
 				}
-				text2 = sInput.Substring(1, sInput.Length - 1);
+				sSuuchi = sInput.Substring(1, sInput.Length - 1);
 			}
 			else
 			{
-				text2 = sInput;
+				sSuuchi = sInput;
 			}
-			for (int i = 0; i < text2.Length; i++)
+			for (int i = 0; i < sSuuchi.Length; i++)
 			{
-				text4 = text2.Substring(i, 1);
-				if (text4 == "-" || text4 == ",")
+				sMoji = sSuuchi.Substring(i, 1);
+				if (sMoji == "-" || sMoji == ",")
 				{
-					text4 = "";
+					sMoji = "";
 				}
-				else if (text4 == "0")
+				else if (sMoji == "0")
 				{
-					if (!flag)
+					if (!bZero)
 					{
-						flag = true;
+						bZero = true;
 					}
 					else
 					{
-						text4 = "";
+						sMoji = "";
 					}
 				}
 				else
 				{
 					// The rest of the text, starting at the first significant digit, replaces
 					// everything collected so far, so a kept "0" is dropped in that case.
-					text3 = text2.Substring(i, text2.Length - i);
+					sSeigou = sSuuchi.Substring(i, sSuuchi.Length - i);
 					break;
 				}
-				text3 += text4;
+				sSeigou += sMoji;
 			}
-			if (flag2)
+			if (bMainasu)
 			{
-				text = "-" + text3;
+				sReturn = "-" + sSeigou;
 			}
 			else
 			{
-				text = text3;
+				sReturn = sSeigou;
 			}
-			if (text == "-0")
+			if (sReturn == "-0")
 			{
-				text = "0";
+				sReturn = "0";
 			}
-			return text;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1561,32 +1561,32 @@ namespace LANROREX
 		/// </summary>
 		private string Seigousei(string sInput)
 		{
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string sBuff = "";
+			string sReturn = "";
+			string sMoji = "";
 			if (sInput.Length == 0)
 			{
 				return "";
 			}
-			text = sInput;
-			for (int i = 0; i < text.Length; i++)
+			sBuff = sInput;
+			for (int i = 0; i < sBuff.Length; i++)
 			{
-				text3 = text.Substring(i, 1);
-				if (!(text3 == "-"))
+				sMoji = sBuff.Substring(i, 1);
+				if (!(sMoji == "-"))
 				{
-					if (!(text3 == "0"))
+					if (!(sMoji == "0"))
 					{
-						if (!(text3 == ","))
+						if (!(sMoji == ","))
 						{
-							text2 = text.Substring(i, text.Length - i);
+							sReturn = sBuff.Substring(i, sBuff.Length - i);
 							break;
 						}
 					}
 				}
-				text3 = "";
-				text2 += text3;
+				sMoji = "";
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1595,58 +1595,58 @@ namespace LANROREX
 		/// </summary>
 		private string ConvertToHankaku(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMoji = "";
+			string sReturn = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				text = sInput.Substring(i, 1);
-				if (text == "１")
+				sMoji = sInput.Substring(i, 1);
+				if (sMoji == "１")
 				{
-					text = "1";
+					sMoji = "1";
 				}
-				else if (text == "２")
+				else if (sMoji == "２")
 				{
-					text = "2";
+					sMoji = "2";
 				}
-				else if (text == "３")
+				else if (sMoji == "３")
 				{
-					text = "3";
+					sMoji = "3";
 				}
-				else if (text == "４")
+				else if (sMoji == "４")
 				{
-					text = "4";
+					sMoji = "4";
 				}
-				else if (text == "５")
+				else if (sMoji == "５")
 				{
-					text = "5";
+					sMoji = "5";
 				}
-				else if (text == "６")
+				else if (sMoji == "６")
 				{
-					text = "6";
+					sMoji = "6";
 				}
-				else if (text == "７")
+				else if (sMoji == "７")
 				{
-					text = "7";
+					sMoji = "7";
 				}
-				else if (text == "８")
+				else if (sMoji == "８")
 				{
-					text = "8";
+					sMoji = "8";
 				}
-				else if (text == "９")
+				else if (sMoji == "９")
 				{
-					text = "9";
+					sMoji = "9";
 				}
-				else if (text == "０")
+				else if (sMoji == "０")
 				{
-					text = "0";
+					sMoji = "0";
 				}
-				else if (!(text == "0") && !(text == "1") && !(text == "2") && !(text == "3") && !(text == "4") && !(text == "5") && !(text == "6") && !(text == "7") && !(text == "8") && !(text == "9"))
+				else if (!(sMoji == "0") && !(sMoji == "1") && !(sMoji == "2") && !(sMoji == "3") && !(sMoji == "4") && !(sMoji == "5") && !(sMoji == "6") && !(sMoji == "7") && !(sMoji == "8") && !(sMoji == "9"))
 				{
-					text = "";
+					sMoji = "";
 				}
-				text2 += text;
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1654,58 +1654,58 @@ namespace LANROREX
 		/// </summary>
 		private string ConvertToHankakuOrComma(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMoji = "";
+			string sReturn = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				text = sInput.Substring(i, 1);
-				if (text == "１")
+				sMoji = sInput.Substring(i, 1);
+				if (sMoji == "１")
 				{
-					text = "1";
+					sMoji = "1";
 				}
-				else if (text == "２")
+				else if (sMoji == "２")
 				{
-					text = "2";
+					sMoji = "2";
 				}
-				else if (text == "３")
+				else if (sMoji == "３")
 				{
-					text = "3";
+					sMoji = "3";
 				}
-				else if (text == "４")
+				else if (sMoji == "４")
 				{
-					text = "4";
+					sMoji = "4";
 				}
-				else if (text == "５")
+				else if (sMoji == "５")
 				{
-					text = "5";
+					sMoji = "5";
 				}
-				else if (text == "６")
+				else if (sMoji == "６")
 				{
-					text = "6";
+					sMoji = "6";
 				}
-				else if (text == "７")
+				else if (sMoji == "７")
 				{
-					text = "7";
+					sMoji = "7";
 				}
-				else if (text == "８")
+				else if (sMoji == "８")
 				{
-					text = "8";
+					sMoji = "8";
 				}
-				else if (text == "９")
+				else if (sMoji == "９")
 				{
-					text = "9";
+					sMoji = "9";
 				}
-				else if (text == "０")
+				else if (sMoji == "０")
 				{
-					text = "0";
+					sMoji = "0";
 				}
-				else if (!(text == "0") && !(text == "1") && !(text == "2") && !(text == "3") && !(text == "4") && !(text == "5") && !(text == "6") && !(text == "7") && !(text == "8") && !(text == "9") && !(text == ","))
+				else if (!(sMoji == "0") && !(sMoji == "1") && !(sMoji == "2") && !(sMoji == "3") && !(sMoji == "4") && !(sMoji == "5") && !(sMoji == "6") && !(sMoji == "7") && !(sMoji == "8") && !(sMoji == "9") && !(sMoji == ","))
 				{
-					text = "";
+					sMoji = "";
 				}
-				text2 += text;
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1714,100 +1714,100 @@ namespace LANROREX
 		/// </summary>
 		private string ConvertToHankakuOrHifunOrComma(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMoji = "";
+			string sReturn = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				text = sInput.Substring(i, 1);
-				if (text == "１")
+				sMoji = sInput.Substring(i, 1);
+				if (sMoji == "１")
 				{
-					text = "1";
+					sMoji = "1";
 				}
-				else if (text == "２")
+				else if (sMoji == "２")
 				{
-					text = "2";
+					sMoji = "2";
 				}
-				else if (text == "３")
+				else if (sMoji == "３")
 				{
-					text = "3";
+					sMoji = "3";
 				}
-				else if (text == "４")
+				else if (sMoji == "４")
 				{
-					text = "4";
+					sMoji = "4";
 				}
-				else if (text == "５")
+				else if (sMoji == "５")
 				{
-					text = "5";
+					sMoji = "5";
 				}
-				else if (text == "６")
+				else if (sMoji == "６")
 				{
-					text = "6";
+					sMoji = "6";
 				}
-				else if (text == "７")
+				else if (sMoji == "７")
 				{
-					text = "7";
+					sMoji = "7";
 				}
-				else if (text == "８")
+				else if (sMoji == "８")
 				{
-					text = "8";
+					sMoji = "8";
 				}
-				else if (text == "９")
+				else if (sMoji == "９")
 				{
-					text = "9";
+					sMoji = "9";
 				}
-				else if (text == "０")
+				else if (sMoji == "０")
 				{
-					text = "0";
+					sMoji = "0";
 				}
-				else if (text == "－")
+				else if (sMoji == "－")
 				{
-					text = "-";
+					sMoji = "-";
 				}
-				else if (text == "、")
+				else if (sMoji == "、")
 				{
-					text = ",";
+					sMoji = ",";
 				}
-				else if (!(text == "0") && !(text == "1") && !(text == "2") && !(text == "3") && !(text == "4") && !(text == "5") && !(text == "6") && !(text == "7") && !(text == "8") && !(text == "9") && !(text == "-") && !(text == ","))
+				else if (!(sMoji == "0") && !(sMoji == "1") && !(sMoji == "2") && !(sMoji == "3") && !(sMoji == "4") && !(sMoji == "5") && !(sMoji == "6") && !(sMoji == "7") && !(sMoji == "8") && !(sMoji == "9") && !(sMoji == "-") && !(sMoji == ","))
 				{
-					text = "";
+					sMoji = "";
 				}
-				text2 += text;
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		/// <summary>
-		/// Drops any hyphen that directly follows another hyphen, so "1--2" becomes "1-2". text
+		/// Drops any hyphen that directly follows another hyphen, so "1--2" becomes "1-2". sMaeMoji
 		/// holds the last character that was kept.
 		/// </summary>
 		private string CutDoubleHaifun(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMaeMoji = "";
+			string sReturn = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				string text3 = sInput.Substring(i, 1);
-				if (text == "-" && text3 == "-")
+				string sMoji = sInput.Substring(i, 1);
+				if (sMaeMoji == "-" && sMoji == "-")
 				{
-					text3 = "";
+					sMoji = "";
 				}
 				else
 				{
-					text = text3;
+					sMaeMoji = sMoji;
 				}
-				text2 += text3;
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		private string CutLastHaifun(string sInput)
 		{
-			string result = sInput;
+			string sReturn = sInput;
 			if (sInput.Length > 0 && sInput.Substring(sInput.Length - 1, 1) == "-")
 			{
-				result = sInput.Substring(0, sInput.Length - 1);
+				sReturn = sInput.Substring(0, sInput.Length - 1);
 			}
-			return result;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1816,58 +1816,58 @@ namespace LANROREX
 		/// </summary>
 		private string ConvertToHankakuDate(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMoji = "";
+			string sReturn = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				text = sInput.Substring(i, 1);
-				if (text == "１")
+				sMoji = sInput.Substring(i, 1);
+				if (sMoji == "１")
 				{
-					text = "1";
+					sMoji = "1";
 				}
-				else if (text == "２")
+				else if (sMoji == "２")
 				{
-					text = "2";
+					sMoji = "2";
 				}
-				else if (text == "３")
+				else if (sMoji == "３")
 				{
-					text = "3";
+					sMoji = "3";
 				}
-				else if (text == "４")
+				else if (sMoji == "４")
 				{
-					text = "4";
+					sMoji = "4";
 				}
-				else if (text == "５")
+				else if (sMoji == "５")
 				{
-					text = "5";
+					sMoji = "5";
 				}
-				else if (text == "６")
+				else if (sMoji == "６")
 				{
-					text = "6";
+					sMoji = "6";
 				}
-				else if (text == "７")
+				else if (sMoji == "７")
 				{
-					text = "7";
+					sMoji = "7";
 				}
-				else if (text == "８")
+				else if (sMoji == "８")
 				{
-					text = "8";
+					sMoji = "8";
 				}
-				else if (text == "９")
+				else if (sMoji == "９")
 				{
-					text = "9";
+					sMoji = "9";
 				}
-				else if (text == "０")
+				else if (sMoji == "０")
 				{
-					text = "0";
+					sMoji = "0";
 				}
-				else if (text == "／")
+				else if (sMoji == "／")
 				{
-					text = "/";
+					sMoji = "/";
 				}
-				text2 += text;
+				sReturn += sMoji;
 			}
-			return text2;
+			return sReturn;
 		}
 
 		/// <summary>
@@ -1923,31 +1923,31 @@ namespace LANROREX
 		private void txt_zei_Leave(object sender, EventArgs e)
 		{
 			txt_zei.Text = AddCommaMainasutaiou(txt_zei.Text);
-			double num;
+			double dHKei;
 			// The boxes hold comma-formatted text. double.Parse with the current culture accepts
 			// group separators such as "1,234", but any other non-numeric text throws.
 			if (txt_hou_kei.Text == "")
 			{
-				num = 0.0;
+				dHKei = 0.0;
 			}
 			else
 			{
-				num = double.Parse(txt_hou_kei.Text);
+				dHKei = double.Parse(txt_hou_kei.Text);
 			}
-			double num2;
+			double dZei;
 			if (txt_zei.Text == "")
 			{
-				num2 = 0.0;
+				dZei = 0.0;
 			}
 			else
 			{
-				num2 = double.Parse(txt_zei.Text);
+				dZei = double.Parse(txt_zei.Text);
 			}
 			// The fee total plus the typed tax gives the taxed fee total. For example, 10,000 plus
 			// 1,000 gives 11,000.
-			double num3 = num + num2;
-			string s = num3.ToString();
-			txt_hou_zeikei.Text = AddCommaMainasutaiou(s);
+			double dKeizeikomi = dHKei + dZei;
+			string sKeizeikomi = dKeizeikomi.ToString();
+			txt_hou_zeikei.Text = AddCommaMainasutaiou(sKeizeikomi);
 			TotalGoukei();
 			TotalShouhizei();
 		}
@@ -1958,54 +1958,54 @@ namespace LANROREX
 		/// </summary>
 		private void TotalHhoushu()
 		{
-			double num;
+			double dHou1;
 			if (txt_hou_kin1.Text == "")
 			{
-				num = 0.0;
+				dHou1 = 0.0;
 			}
 			else
 			{
-				num = double.Parse(txt_hou_kin1.Text);
+				dHou1 = double.Parse(txt_hou_kin1.Text);
 			}
-			double num2;
+			double dHou2;
 			if (txt_hou_kin2.Text == "")
 			{
-				num2 = 0.0;
+				dHou2 = 0.0;
 			}
 			else
 			{
-				num2 = double.Parse(txt_hou_kin2.Text);
+				dHou2 = double.Parse(txt_hou_kin2.Text);
 			}
-			double num3;
+			double dHou3;
 			if (txt_hou_kin3.Text == "")
 			{
-				num3 = 0.0;
+				dHou3 = 0.0;
 			}
 			else
 			{
-				num3 = double.Parse(txt_hou_kin3.Text);
+				dHou3 = double.Parse(txt_hou_kin3.Text);
 			}
-			double num4;
+			double dHou4;
 			if (txt_hou_kin4.Text == "")
 			{
-				num4 = 0.0;
+				dHou4 = 0.0;
 			}
 			else
 			{
-				num4 = double.Parse(txt_hou_kin4.Text);
+				dHou4 = double.Parse(txt_hou_kin4.Text);
 			}
-			double num5;
+			double dHou5;
 			if (txt_hou_kin5.Text == "")
 			{
-				num5 = 0.0;
+				dHou5 = 0.0;
 			}
 			else
 			{
-				num5 = double.Parse(txt_hou_kin5.Text);
+				dHou5 = double.Parse(txt_hou_kin5.Text);
 			}
-			double num6 = num + num2 + num3 + num4 + num5;
-			string s = num6.ToString();
-			txt_hou_kei.Text = AddCommaMainasutaiou(s);
+			double dTemp = dHou1 + dHou2 + dHou3 + dHou4 + dHou5;
+			string sTemp = dTemp.ToString();
+			txt_hou_kei.Text = AddCommaMainasutaiou(sTemp);
 		}
 	}
 }
