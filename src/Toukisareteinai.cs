@@ -50,32 +50,32 @@ namespace LANROREX
 		private void LoadToukiListTask(object Parameter)
 		{
 			ToukiParameter toukiParameter = (ToukiParameter)Parameter;
-			string text = "";
-			string b = "#【ヒト0000】#";
-			string text2 = toukiParameter.folder;
-			string text3 = "";
+			string sLine = "";
+			string sTag = "#【ヒト0000】#";
+			string sFolder = toukiParameter.folder;
+			string sFileName = "";
 			// Only modes 400 (client folder CLnnnn) and 500 (User folder) build a subfolder. Any
-			// other mode scans HT directly under the data folder. The value assigned to text3 here
+			// other mode scans HT directly under the data folder. The value assigned to sFileName here
 			// is overwritten inside the loop.
 			if (toukiParameter.iMode == 400)
 			{
-				text2 = text2 + "\\List\\CL" + toukiParameter.iClNo.ToString("d4") + "\\";
-				text3 = text2 + "cl.txt";
+				sFolder = sFolder + "\\List\\CL" + toukiParameter.iClNo.ToString("d4") + "\\";
+				sFileName = sFolder + "cl.txt";
 			}
 			else if (toukiParameter.iMode == 500)
 			{
-				text2 += "\\User\\";
-				text3 = text2 + "us.txt";
+				sFolder += "\\User\\";
+				sFileName = sFolder + "us.txt";
 			}
-			int num = 0;
+			int iNo = 0;
 			do
 			{
-				text3 = text2 + "HT\\" + num.ToString("d4") + ".txt";
-				if (!File.Exists(text3))
+				sFileName = sFolder + "HT\\" + iNo.ToString("d4") + ".txt";
+				if (!File.Exists(sFileName))
 				{
 					break;
 				}
-				StreamReader streamReader = new StreamReader(text3, Encoding.GetEncoding("shift_jis"));
+				StreamReader streamReader = new StreamReader(sFileName, Encoding.GetEncoding("shift_jis"));
 				if (streamReader.Peek() == -1)
 				{
 					streamReader.Close();
@@ -83,43 +83,43 @@ namespace LANROREX
 				}
 				do
 				{
-					text = streamReader.ReadLine();
+					sLine = streamReader.ReadLine();
 				}
-				while (streamReader.Peek() != -1 && !(text == b));
-				text = streamReader.ReadLine();
-				text = this.ItemFromLine(text, ":");
+				while (streamReader.Peek() != -1 && !(sLine == sTag));
+				sLine = streamReader.ReadLine();
+				sLine = this.ItemFromLine(sLine, ":");
 				streamReader.Close();
 				Toukisareteinai.AddListBoxDelegate addListBoxDelegate = new Toukisareteinai.AddListBoxDelegate(this.AddListBox);
 				base.Invoke(addListBoxDelegate, new object[]
 				{
-					text
+					sLine
 				});
-				num++;
+				iNo++;
 			}
-			while (num < 1000);
+			while (iNo < 1000);
 			// The count is stored separately for the agent list and the main list. CheckSelectList
 			// uses these counts to decide whether choosing an entry is required.
 			if (!toukiParameter.bDairi)
 			{
-				this.m_HTCnt = num;
+				this.m_HTCnt = iNo;
 			}
 			else
 			{
-				this.m_HTCnt_d = num;
+				this.m_HTCnt_d = iNo;
 			}
 			// The message box is shown from the worker thread and blocks it. The buttons are
 			// re-enabled only after it is dismissed.
-			if (num == 0)
+			if (iNo == 0)
 			{
-				string text4 = "顧客";
-				string text5 = "証明者";
+				string sMsg = "顧客";
+				string sHito = "証明者";
 				if (this.m_iMode == 500)
 				{
-					text4 = "ユーザー";
-					text5 = "代理人";
+					sMsg = "ユーザー";
+					sHito = "代理人";
 				}
-				text4 = text4 + "情報の「人」に登録しておくと、\r\n" + text5 + "をリストからロードできます。\r\n（ロードせず、下記に直接入力してもＯＫです。）";
-				MessageBox.Show(text4, "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				sMsg = sMsg + "情報の「人」に登録しておくと、\r\n" + sHito + "をリストからロードできます。\r\n（ロードせず、下記に直接入力してもＯＫです。）";
+				MessageBox.Show(sMsg, "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			else if (toukiParameter.bDairi)
 			{
@@ -185,10 +185,10 @@ namespace LANROREX
 		/// </summary>
 		private string ItemFromLine(string sBuff, string sKugiri)
 		{
-			int num = sBuff.IndexOf(sKugiri);
-			if (num != -1)
+			int iPos = sBuff.IndexOf(sKugiri);
+			if (iPos != -1)
 			{
-				sBuff = sBuff.Substring(num + 1);
+				sBuff = sBuff.Substring(iPos + 1);
 			}
 			else
 			{
@@ -245,127 +245,127 @@ namespace LANROREX
 			{
 				fileName = this.GetFileName(this.m_DataSeteiKaisou, this.m_iClNo, selectedIndex, false);
 			}
-			string a = "#【ヒト0000】#";
-			string text = "";
+			string sTag = "#【ヒト0000】#";
+			string sLine = "";
 			StreamReader streamReader = new StreamReader(fileName, Encoding.GetEncoding("shift_jis"));
 			do
 			{
-				text = streamReader.ReadLine();
+				sLine = streamReader.ReadLine();
 			}
-			while (streamReader.Peek() != -1 && !(text == a));
-			int num = 0;
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
-			string text5 = "";
-			string text6 = "";
-			string text7 = "";
+			while (streamReader.Peek() != -1 && !(sLine == sTag));
+			int iGyou = 0;
+			string sTodoufuken = "";
+			string sShichouson = "";
+			string sNasiJyusho = "";
+			string sRenketsu = "";
+			string sHonIka = "";
+			string sSeiki = "";
 			while (streamReader.Peek() != -1)
 			{
-				text = streamReader.ReadLine();
-				text = this.ItemFromLine(text, ":");
-				num++;
-				if (num == 8)
+				sLine = streamReader.ReadLine();
+				sLine = this.ItemFromLine(sLine, ":");
+				iGyou++;
+				if (iGyou == 8)
 				{
-					this.txt_furi_sei.Text = text;
+					this.txt_furi_sei.Text = sLine;
 				}
-				else if (num == 9)
+				else if (iGyou == 9)
 				{
-					this.txt_furi_mei.Text = text;
+					this.txt_furi_mei.Text = sLine;
 					this.txt_s_furi.Text = this.txt_furi_sei.Text + " " + this.txt_furi_mei.Text;
 				}
-				else if (num == 10)
+				else if (iGyou == 10)
 				{
-					this.txt_sei.Text = text;
+					this.txt_sei.Text = sLine;
 				}
-				else if (num == 11)
+				else if (iGyou == 11)
 				{
-					this.txt_mei.Text = text;
+					this.txt_mei.Text = sLine;
 					this.txt_s_shimei.Text = this.txt_sei.Text + " " + this.txt_mei.Text;
 				}
-				else if (num == 12)
+				else if (iGyou == 12)
 				{
-					this.txt_seireki.Text = text;
+					this.txt_seireki.Text = sLine;
 				}
-				else if (num == 13)
+				else if (iGyou == 13)
 				{
-					this.txt_nengo.Text = text;
+					this.txt_nengo.Text = sLine;
 				}
-				else if (num == 14)
+				else if (iGyou == 14)
 				{
-					this.txt_wareki.Text = text;
+					this.txt_wareki.Text = sLine;
 				}
-				else if (num == 15)
+				else if (iGyou == 15)
 				{
-					this.txt_gatsu.Text = text;
+					this.txt_gatsu.Text = sLine;
 				}
-				else if (num == 16)
+				else if (iGyou == 16)
 				{
-					this.txt_nichi.Text = text;
+					this.txt_nichi.Text = sLine;
 				}
-				else if (num == 18)
+				else if (iGyou == 18)
 				{
-					text2 = text;
-					this.txt_todoufuken.Text = text2;
+					sTodoufuken = sLine;
+					this.txt_todoufuken.Text = sTodoufuken;
 				}
-				else if (num == 19)
+				else if (iGyou == 19)
 				{
-					this.txt_shichouson.Text = text;
-					text3 = text;
+					this.txt_shichouson.Text = sLine;
+					sShichouson = sLine;
 				}
-				else if (num == 20)
+				else if (iGyou == 20)
 				{
-					text5 = text;
+					sRenketsu = sLine;
 				}
-				else if (num == 21)
+				else if (iGyou == 21)
 				{
-					text5 += text;
+					sRenketsu += sLine;
 				}
-				else if (num == 22)
+				else if (iGyou == 22)
 				{
-					text5 += text;
+					sRenketsu += sLine;
 				}
-				else if (num == 23)
+				else if (iGyou == 23)
 				{
-					text5 += text;
+					sRenketsu += sLine;
 				}
-				else if (num == 24)
+				else if (iGyou == 24)
 				{
-					text4 = text;
+					sNasiJyusho = sLine;
 				}
-				else if (num == 25)
+				else if (iGyou == 25)
 				{
-					text4 += text;
+					sNasiJyusho += sLine;
 				}
-				else if (num == 26)
+				else if (iGyou == 26)
 				{
-					text7 = text;
+					sSeiki = sLine;
 				}
-				else if (num == 27)
+				else if (iGyou == 27)
 				{
-					this.txt_s_tel.Text = text;
+					this.txt_s_tel.Text = sLine;
 				}
-				else if (num == 29)
+				else if (iGyou == 29)
 				{
-					this.txt_s_keitai.Text = text;
+					this.txt_s_keitai.Text = sLine;
 				}
-				else if (num == 45)
+				else if (iGyou == 45)
 				{
-					this.txt_hon_todoufuken.Text = text;
+					this.txt_hon_todoufuken.Text = sLine;
 				}
-				else if (num == 46)
+				else if (iGyou == 46)
 				{
-					this.txt_hon_shichouson.Text = text;
+					this.txt_hon_shichouson.Text = sLine;
 				}
-				else if (num == 47)
+				else if (iGyou == 47)
 				{
-					text6 = text;
+					sHonIka = sLine;
 				}
-				else if (num == 48)
+				else if (iGyou == 48)
 				{
-					this.txt_hon_ika.Text = text6 + text;
+					this.txt_hon_ika.Text = sHonIka + sLine;
 				}
-				if (num >= 48)
+				if (iGyou >= 48)
 				{
 					break;
 				}
@@ -374,11 +374,11 @@ namespace LANROREX
 			// The address rest is the concatenation of lines 20 to 23, unless line 26 starts with
 			// the municipality and is longer. In that case line 26, minus the municipality prefix,
 			// is used instead.
-			this.txt_ika.Text = this.SeikiJyusho(text5, text3, text7);
+			this.txt_ika.Text = this.SeikiJyusho(sRenketsu, sShichouson, sSeiki);
 			// The two requester address variants differ only in the prefecture prefix.
 			// c_todouruken chooses which one is shown.
-			this.m_tAriJyusho = text2 + text4;
-			this.m_tNasiJyusho = text4;
+			this.m_tAriJyusho = sTodoufuken + sNasiJyusho;
+			this.m_tNasiJyusho = sNasiJyusho;
 			this.CeckSeikyuJyusho();
 		}
 
@@ -388,23 +388,23 @@ namespace LANROREX
 		/// </summary>
 		private string SeikiJyusho(string sRenketsu, string sShichouson, string sSeiki)
 		{
-			string result = sRenketsu;
+			string sIka = sRenketsu;
 			if (sSeiki != "")
 			{
 				if (sSeiki.IndexOf(sShichouson) == 0 && sSeiki.Length > sShichouson.Length)
 				{
-					result = sSeiki.Substring(sShichouson.Length);
+					sIka = sSeiki.Substring(sShichouson.Length);
 				}
 			}
-			return result;
+			return sIka;
 		}
 
 		private string GetFileName(string folder, int iClNo, int iSubNo, bool bSashidashi)
 		{
-			string result = "";
+			string sFileName = "";
 			if (bSashidashi)
 			{
-				result = string.Concat(new string[]
+				sFileName = string.Concat(new string[]
 				{
 					folder,
 					"\\List\\CL",
@@ -416,9 +416,9 @@ namespace LANROREX
 			}
 			else if (!bSashidashi)
 			{
-				result = folder + "\\User\\HT\\" + iSubNo.ToString("d4") + ".txt";
+				sFileName = folder + "\\User\\HT\\" + iSubNo.ToString("d4") + ".txt";
 			}
-			return result;
+			return sFileName;
 		}
 
 		private void CeckSeikyuJyusho()
@@ -485,68 +485,68 @@ namespace LANROREX
 			this.ClearTextDairi();
 			int selectedIndex = this.list_dairi.SelectedIndex;
 			string fileName = this.GetFileName(this.m_DataSeteiKaisou, this.m_iClNo, selectedIndex, false);
-			string a = "#【ヒト0000】#";
-			string text = "";
+			string sTag = "#【ヒト0000】#";
+			string sLine = "";
 			StreamReader streamReader = new StreamReader(fileName, Encoding.GetEncoding("shift_jis"));
 			do
 			{
-				text = streamReader.ReadLine();
+				sLine = streamReader.ReadLine();
 			}
-			while (streamReader.Peek() != -1 && !(text == a));
-			int num = 0;
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
-			string text5 = "";
+			while (streamReader.Peek() != -1 && !(sLine == sTag));
+			int iGyou = 0;
+			string sFuriSei = "";
+			string sSei = "";
+			string sTodoufuken = "";
+			string sNasiJyusho = "";
 			while (streamReader.Peek() != -1)
 			{
-				text = streamReader.ReadLine();
-				text = this.ItemFromLine(text, ":");
-				num++;
-				if (num == 8)
+				sLine = streamReader.ReadLine();
+				sLine = this.ItemFromLine(sLine, ":");
+				iGyou++;
+				if (iGyou == 8)
 				{
-					text2 = text;
+					sFuriSei = sLine;
 				}
-				else if (num == 9)
+				else if (iGyou == 9)
 				{
-					this.txt_d_furi.Text = text2 + " " + text;
+					this.txt_d_furi.Text = sFuriSei + " " + sLine;
 				}
-				else if (num == 10)
+				else if (iGyou == 10)
 				{
-					text3 = text;
+					sSei = sLine;
 				}
-				else if (num == 11)
+				else if (iGyou == 11)
 				{
-					this.txt_d_shimei.Text = text3 + " " + text;
+					this.txt_d_shimei.Text = sSei + " " + sLine;
 				}
-				else if (num == 18)
+				else if (iGyou == 18)
 				{
-					text4 = text;
+					sTodoufuken = sLine;
 				}
-				else if (num == 24)
+				else if (iGyou == 24)
 				{
-					text5 = text;
+					sNasiJyusho = sLine;
 				}
-				else if (num == 25)
+				else if (iGyou == 25)
 				{
-					text5 += text;
+					sNasiJyusho += sLine;
 				}
-				else if (num == 27)
+				else if (iGyou == 27)
 				{
-					this.txt_d_tel.Text = text;
+					this.txt_d_tel.Text = sLine;
 				}
-				else if (num == 29)
+				else if (iGyou == 29)
 				{
-					this.txt_d_keitai.Text = text;
+					this.txt_d_keitai.Text = sLine;
 				}
-				if (num >= 29)
+				if (iGyou >= 29)
 				{
 					break;
 				}
 			}
 			streamReader.Close();
-			this.m_tAriJyusho_d = text4 + text5;
-			this.m_tNasiJyusho_d = text5;
+			this.m_tAriJyusho_d = sTodoufuken + sNasiJyusho;
+			this.m_tNasiJyusho_d = sNasiJyusho;
 			this.CeckSeikyuJyushoDairi();
 		}
 
@@ -660,17 +660,17 @@ namespace LANROREX
 			this.ClearPrintText();
 			this.SetPrintText();
 			PrintDocument printDocument = new PrintDocument();
-			bool flag = false;
+			bool bA4 = false;
 			foreach (PaperSize paperSize in printDocument.PrinterSettings.PaperSizes)
 			{
 				if (paperSize.Kind == PaperKind.A4)
 				{
-					flag = true;
+					bA4 = true;
 					printDocument.DefaultPageSettings.PaperSize = paperSize;
 					break;
 				}
 			}
-			if (!flag)
+			if (!bA4)
 			{
 				MessageBox.Show("お使いのプリンターは、\n\r選択した用紙サイズに対応していない可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
@@ -815,36 +815,36 @@ namespace LANROREX
 		/// </summary>
 		private string ConvertKetasu(int iInput, int iKeta)
 		{
-			string text = "";
-			string s = "";
-			string text2 = "";
-			bool flag = false;
+			string sSuuji = "";
+			string sMoji = "";
+			string sResult = "";
+			bool bNotZero = false;
 			if (iKeta == 2)
 			{
-				text = iInput.ToString("d2");
+				sSuuji = iInput.ToString("d2");
 			}
 			else if (iKeta == 3)
 			{
-				text = iInput.ToString("d3");
+				sSuuji = iInput.ToString("d3");
 			}
 			else if (iKeta == 4)
 			{
-				text = iInput.ToString("d4");
+				sSuuji = iInput.ToString("d4");
 			}
 			for (int i = 0; i < iKeta; i++)
 			{
-				s = text.Substring(i, 1);
-				if (s != "0")
+				sMoji = sSuuji.Substring(i, 1);
+				if (sMoji != "0")
 				{
-					flag = true;
+					bNotZero = true;
 				}
-				if (!flag && s == "0")
+				if (!bNotZero && sMoji == "0")
 				{
-					s = "X";
+					sMoji = "X";
 				}
-				text2 += s;
+				sResult += sMoji;
 			}
-			return text2;
+			return sResult;
 		}
 
 		/// <summary>
@@ -874,8 +874,8 @@ namespace LANROREX
 			{
 				this.m_sHonnin_s = "";
 			}
-			int value = (int)this.num_maisu.Value;
-			this.m_sMaisu = this.ConvertKetasu(value, 2);
+			int iMaisu = (int)this.num_maisu.Value;
+			this.m_sMaisu = this.ConvertKetasu(iMaisu, 2);
 			this.m_sFri = this.txt_furi_sei.Text + " " + this.txt_furi_mei.Text;
 			this.m_sName = this.txt_sei.Text + " " + this.txt_mei.Text;
 			this.m_sTodoufuken = this.txt_todoufuken.Text;
@@ -884,13 +884,13 @@ namespace LANROREX
 			if (this.c_seireki.Checked)
 			{
 				this.m_iNengou = 0;
-				string text = this.txt_seireki.Text;
-				int num = 0;
-				if (text != "")
+				string sSeireki = this.txt_seireki.Text;
+				int iSeireki = 0;
+				if (sSeireki != "")
 				{
-					num = int.Parse(this.ConvertToHankaku(text));
+					iSeireki = int.Parse(this.ConvertToHankaku(sSeireki));
 				}
-				this.m_Nen = this.ConvertKetasu(num, 4);
+				this.m_Nen = this.ConvertKetasu(iSeireki, 4);
 			}
 			else
 			{
@@ -920,37 +920,37 @@ namespace LANROREX
 				{
 					this.m_iNengou = 0;
 				}
-				string text2 = this.txt_wareki.Text;
-				if (text2 == "元")
+				string sWareki = this.txt_wareki.Text;
+				if (sWareki == "元")
 				{
-					text2 = "1";
+					sWareki = "1";
 				}
-				int num2 = 0;
-				if (text2 != "")
+				int iWareki = 0;
+				if (sWareki != "")
 				{
-					num2 = int.Parse(this.ConvertToHankaku(text2));
+					iWareki = int.Parse(this.ConvertToHankaku(sWareki));
 				}
-				this.m_Nen = this.ConvertKetasu(num2, 4);
+				this.m_Nen = this.ConvertKetasu(iWareki, 4);
 			}
-			string text3 = "";
-			int value2 = 0;
-			text3 = this.txt_gatsu.Text;
-			if (text3 != "")
+			string sGatsuNichi = "";
+			int iGatsuNichi = 0;
+			sGatsuNichi = this.txt_gatsu.Text;
+			if (sGatsuNichi != "")
 			{
-				value2 = int.Parse(this.ConvertToHankaku(text3));
+				iGatsuNichi = int.Parse(this.ConvertToHankaku(sGatsuNichi));
 			}
-			this.m_Gatsu = this.ConvertKetasu(value2, 2);
-			text3 = this.txt_nichi.Text;
-			// value2 is reset for an empty day, so the month's value cannot carry over.
-			if (text3 != "")
+			this.m_Gatsu = this.ConvertKetasu(iGatsuNichi, 2);
+			sGatsuNichi = this.txt_nichi.Text;
+			// iGatsuNichi is reset for an empty day, so the month's value cannot carry over.
+			if (sGatsuNichi != "")
 			{
-				value2 = int.Parse(this.ConvertToHankaku(text3));
+				iGatsuNichi = int.Parse(this.ConvertToHankaku(sGatsuNichi));
 			}
 			else
 			{
-				value2 = 0;
+				iGatsuNichi = 0;
 			}
-			this.m_Nichi = this.ConvertKetasu(value2, 2);
+			this.m_Nichi = this.ConvertKetasu(iGatsuNichi, 2);
 			this.m_hon_Todoufuken = this.txt_hon_todoufuken.Text;
 			this.m_hon_Shichouson = this.txt_hon_shichouson.Text;
 			this.m_hon_Ika = this.txt_hon_ika.Text;
@@ -984,18 +984,18 @@ namespace LANROREX
 		/// </summary>
 		private string SetDocumentName()
 		{
-			string text = DateTime.Now.ToString();
-			string text2 = "";
-			for (int i = 0; i < text.Length; i++)
+			string sNow = DateTime.Now.ToString();
+			string sResult = "";
+			for (int i = 0; i < sNow.Length; i++)
 			{
-				string text3 = text.Substring(i, 1);
-				if (text3 == "/" || text3 == ":")
+				string sMoji = sNow.Substring(i, 1);
+				if (sMoji == "/" || sMoji == ":")
 				{
-					text3 = "";
+					sMoji = "";
 				}
-				text2 += text3;
+				sResult += sMoji;
 			}
-			return text2;
+			return sResult;
 		}
 
 		private void btn_print_Click(object sender, EventArgs e)
@@ -1007,17 +1007,17 @@ namespace LANROREX
 			this.ClearPrintText();
 			this.SetPrintText();
 			PrintDocument printDocument = new PrintDocument();
-			bool flag = false;
+			bool bA4 = false;
 			foreach (PaperSize paperSize in printDocument.PrinterSettings.PaperSizes)
 			{
 				if (paperSize.Kind == PaperKind.A4)
 				{
-					flag = true;
+					bA4 = true;
 					printDocument.DefaultPageSettings.PaperSize = paperSize;
 					break;
 				}
 			}
-			if (!flag)
+			if (!bA4)
 			{
 				MessageBox.Show("お使いのプリンターは、\n\r選択した用紙サイズに対応していない可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
@@ -1093,14 +1093,14 @@ namespace LANROREX
 				}
 				// m_sMaisu is always two characters. A leading zero is stored as "X" and printed
 				// as blank, so 5 copies prints only "5" in the second cell (x = 36).
-				string text = this.m_sMaisu.Substring(i - 5, 1);
-				if (text == "X")
+				string sMoji = this.m_sMaisu.Substring(i - 5, 1);
+				if (sMoji == "X")
 				{
 					LP.sOutput = "";
 				}
 				else
 				{
-					LP.sOutput = text;
+					LP.sOutput = sMoji;
 				}
 			}
 			else if (i == 7)
@@ -1198,14 +1198,14 @@ namespace LANROREX
 				}
 				// m_Nen is four characters from ConvertKetasu. For example, Heisei year 5 becomes
 				// "XXX5", so only the cell at x = 119 is filled.
-				string text = this.m_Nen.Substring(i - 2, 1);
-				if (text == "X")
+				string sMoji = this.m_Nen.Substring(i - 2, 1);
+				if (sMoji == "X")
 				{
 					LP.sOutput = "";
 				}
 				else
 				{
-					LP.sOutput = text;
+					LP.sOutput = sMoji;
 				}
 			}
 			else if (6 <= i && i <= 7)
@@ -1221,14 +1221,14 @@ namespace LANROREX
 				{
 					LP.x = 144;
 				}
-				string text2 = this.m_Gatsu.Substring(i - 6, 1);
-				if (text2 == "X")
+				string sMoji = this.m_Gatsu.Substring(i - 6, 1);
+				if (sMoji == "X")
 				{
 					LP.sOutput = "";
 				}
 				else
 				{
-					LP.sOutput = text2;
+					LP.sOutput = sMoji;
 				}
 			}
 			else if (8 <= i && i <= 9)
@@ -1244,14 +1244,14 @@ namespace LANROREX
 				{
 					LP.x = 168;
 				}
-				string text3 = this.m_Nichi.Substring(i - 8, 1);
-				if (text3 == "X")
+				string sMoji = this.m_Nichi.Substring(i - 8, 1);
+				if (sMoji == "X")
 				{
 					LP.sOutput = "";
 				}
 				else
 				{
-					LP.sOutput = text3;
+					LP.sOutput = sMoji;
 				}
 			}
 			else if (10 <= i && i <= 13)
@@ -1275,15 +1275,15 @@ namespace LANROREX
 				{
 					LP.x = 77;
 				}
-				string text4 = "";
+				string sMoji = "";
 				// The prefecture prints one character per cell across four cells. Characters
 				// beyond the fourth are dropped, and missing ones leave their cells blank;
 				// txt_todoufuken is capped at 4 characters.
 				if (this.m_sTodoufuken.Length > i - 10)
 				{
-					text4 = this.m_sTodoufuken.Substring(i - 10, 1);
+					sMoji = this.m_sTodoufuken.Substring(i - 10, 1);
 				}
-				LP.sOutput = text4;
+				LP.sOutput = sMoji;
 			}
 			else if (i == 14)
 			{
@@ -1322,12 +1322,12 @@ namespace LANROREX
 				{
 					LP.x = 77;
 				}
-				string text5 = "";
+				string sMoji = "";
 				if (this.m_hon_Todoufuken.Length > i - 16)
 				{
-					text5 = this.m_hon_Todoufuken.Substring(i - 16, 1);
+					sMoji = this.m_hon_Todoufuken.Substring(i - 16, 1);
 				}
-				LP.sOutput = text5;
+				LP.sOutput = sMoji;
 			}
 			else if (i == 20)
 			{
@@ -1420,14 +1420,14 @@ namespace LANROREX
 				{
 					LP.x = 179;
 				}
-				string text6 = "";
+				string sMoji = "";
 				// The length check keeps Substring from throwing when the furigana is shorter than
 				// the cell index.
 				if (this.m_sFri.Length > i - 23)
 				{
-					text6 = this.m_sFri.Substring(i - 23, 1);
+					sMoji = this.m_sFri.Substring(i - 23, 1);
 				}
-				LP.sOutput = text6;
+				LP.sOutput = sMoji;
 			}
 			return LP;
 		}
@@ -1487,7 +1487,7 @@ namespace LANROREX
 			// Device pixels per millimetre. For example, 600 dpi / 25.4 gives about 23.6. Each
 			// layout's width limit is a count of millimetres times this value, so limits and
 			// measurements share one unit.
-			double num = (double)e.Graphics.DpiX / 25.4;
+			double dPxlPerMm = (double)e.Graphics.DpiX / 25.4;
 			e.Graphics.PageUnit = GraphicsUnit.Millimeter;
 			if (!this.m_bSenyouYoushi)
 			{
@@ -1513,18 +1513,18 @@ namespace LANROREX
 			// set a field keeps the value left by the previous index.
 			for (int i = 0; i < 8; i++)
 			{
-				layoutParameter = this.GetLayoutSeikyusha(layoutParameter, num, i);
+				layoutParameter = this.GetLayoutSeikyusha(layoutParameter, dPxlPerMm, i);
 				if (layoutParameter.sOutput != "")
 				{
-					this.PrintOut(layoutParameter.iFontMax, layoutParameter.sOutput, num, layoutParameter.dMaxWidthPxl, layoutParameter.x, layoutParameter.y, e);
+					this.PrintOut(layoutParameter.iFontMax, layoutParameter.sOutput, dPxlPerMm, layoutParameter.dMaxWidthPxl, layoutParameter.x, layoutParameter.y, e);
 				}
 			}
 			for (int i = 0; i < 37; i++)
 			{
-				layoutParameter = this.GetLayoutShoumeisha(layoutParameter, num, i);
+				layoutParameter = this.GetLayoutShoumeisha(layoutParameter, dPxlPerMm, i);
 				if (layoutParameter.sOutput != "")
 				{
-					this.PrintOut(layoutParameter.iFontMax, layoutParameter.sOutput, num, layoutParameter.dMaxWidthPxl, layoutParameter.x, layoutParameter.y, e);
+					this.PrintOut(layoutParameter.iFontMax, layoutParameter.sOutput, dPxlPerMm, layoutParameter.dMaxWidthPxl, layoutParameter.x, layoutParameter.y, e);
 				}
 			}
 			// The agent block is printed only while the agent checkbox is ticked, because m_bDairi
@@ -1533,10 +1533,10 @@ namespace LANROREX
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					layoutParameter = this.GetLayoutDairinin(layoutParameter, num, i);
+					layoutParameter = this.GetLayoutDairinin(layoutParameter, dPxlPerMm, i);
 					if (layoutParameter.sOutput != "")
 					{
-						this.PrintOut(layoutParameter.iFontMax, layoutParameter.sOutput, num, layoutParameter.dMaxWidthPxl, layoutParameter.x, layoutParameter.y, e);
+						this.PrintOut(layoutParameter.iFontMax, layoutParameter.sOutput, dPxlPerMm, layoutParameter.dMaxWidthPxl, layoutParameter.x, layoutParameter.y, e);
 					}
 				}
 			}
@@ -1551,15 +1551,15 @@ namespace LANROREX
 		private void PrintOut(float fFontSize, string sOutput, double PxlPerMm, double dMaxWidthPxl, int x, int y, PrintPageEventArgs e)
 		{
 			Font font = new Font("ＭＳ 明朝", fFontSize);
-			float num = fFontSize;
-			while (num > 0f)
+			float fSize = fFontSize;
+			while (fSize > 0f)
 			{
-				font = new Font("ＭＳ 明朝", num);
+				font = new Font("ＭＳ 明朝", fSize);
 				if ((double)TextRenderer.MeasureText(e.Graphics, sOutput, font).Width * 0.35 * PxlPerMm < dMaxWidthPxl)
 				{
 					break;
 				}
-				num -= 0.01f;
+				fSize -= 0.01f;
 			}
 			e.Graphics.DrawString(sOutput, font, Brushes.Black, (float)x, (float)y);
 		}
@@ -1628,68 +1628,68 @@ namespace LANROREX
 		/// </summary>
 		private string ConvertToHankaku(string sInput)
 		{
-			string text = "";
-			string text2 = "";
+			string sMoji = "";
+			string sResult = "";
 			for (int i = 0; i < sInput.Length; i++)
 			{
-				text = sInput.Substring(i, 1);
-				if (text == "１")
+				sMoji = sInput.Substring(i, 1);
+				if (sMoji == "１")
 				{
-					text = "1";
+					sMoji = "1";
 				}
-				else if (text == "２")
+				else if (sMoji == "２")
 				{
-					text = "2";
+					sMoji = "2";
 				}
-				else if (text == "３")
+				else if (sMoji == "３")
 				{
-					text = "3";
+					sMoji = "3";
 				}
-				else if (text == "４")
+				else if (sMoji == "４")
 				{
-					text = "4";
+					sMoji = "4";
 				}
-				else if (text == "５")
+				else if (sMoji == "５")
 				{
-					text = "5";
+					sMoji = "5";
 				}
-				else if (text == "６")
+				else if (sMoji == "６")
 				{
-					text = "6";
+					sMoji = "6";
 				}
-				else if (text == "７")
+				else if (sMoji == "７")
 				{
-					text = "7";
+					sMoji = "7";
 				}
-				else if (text == "８")
+				else if (sMoji == "８")
 				{
-					text = "8";
+					sMoji = "8";
 				}
-				else if (text == "９")
+				else if (sMoji == "９")
 				{
-					text = "9";
+					sMoji = "9";
 				}
-				else if (text == "０")
+				else if (sMoji == "０")
 				{
-					text = "0";
+					sMoji = "0";
 				}
-				text2 += text;
+				sResult += sMoji;
 			}
-			return text2;
+			return sResult;
 		}
 
-		private bool CheckHankaku(string sA)
+		private bool CheckHankaku(string sInput)
 		{
-			bool result = true;
-			for (int i = 0; i < sA.Length; i++)
+			bool bHankaku = true;
+			for (int i = 0; i < sInput.Length; i++)
 			{
-				string a = sA.Substring(i, 1);
-				if (!(a == "1") && !(a == "2") && !(a == "3") && !(a == "4") && !(a == "5") && !(a == "6") && !(a == "7") && !(a == "8") && !(a == "9") && !(a == "0"))
+				string sMoji = sInput.Substring(i, 1);
+				if (!(sMoji == "1") && !(sMoji == "2") && !(sMoji == "3") && !(sMoji == "4") && !(sMoji == "5") && !(sMoji == "6") && !(sMoji == "7") && !(sMoji == "8") && !(sMoji == "9") && !(sMoji == "0"))
 				{
-					result = false;
+					bHankaku = false;
 				}
 			}
-			return result;
+			return bHankaku;
 		}
 
 		/// <summary>
