@@ -198,8 +198,8 @@ namespace LANROREX
                     sLabel = LabelFromLine(sGyou, ":");
                 }
                 sGyou = ItemFromLine(sGyou, ":");
-                // Empty values are skipped. ClearOneView is not called in this method, so skipped
-                // fields keep whatever the form already showed.
+                // Empty values are skipped. ShowOneView above cleared the form, so skipped fields
+                // stay empty.
                 if (sGyou != "" || sLabel != "")
                 {
                     if (iGyou == 2) { txt_meishou.Text = sGyou; }
