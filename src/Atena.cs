@@ -382,20 +382,22 @@ namespace LANROREX
             }
             else { return; }
 
-            if (!File.Exists(sPath)) { return; }
+            if (!File.Exists(sPath)) { Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou)); return; }
             StreamReader r = new StreamReader(sPath, Encoding.GetEncoding("shift_jis"));
             if (r.Peek() == -1)
             {
                 MessageBox.Show("ユーザーが登録されていません。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 r.Close();
+                Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou));
                 return;
             }
             sBuff = r.ReadLine();
-            // A first line that does not match the tag aborts the load. The controls stay
-            // disabled.
+            // A first line that does not match the tag aborts the load with the list empty and
+            // the controls enabled again.
             if (sBuff != sTag)
             {
                 r.Close();
+                Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou));
                 return;
             }
 

@@ -170,10 +170,10 @@ namespace LANROREX {
                 return;
             }
 
-            // With no main file the method returns before Invoke(d2), so the buttons stay
-            // disabled.
+            // With no main file the method lists nothing and only turns the buttons back on.
             if (File.Exists(sRNmPass) == false)
             {
+                Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou));
                 return;
             }
             else
@@ -182,6 +182,7 @@ namespace LANROREX {
                 if (fs.Peek() == -1)
                 {
                     fs.Close();
+                    Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou));
                     return;
                 }
 
@@ -192,6 +193,7 @@ namespace LANROREX {
                 if (sBuff != sMaker)
                 {
                     fs.Close();
+                    Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou));
                     return;
                 }
                 // The list label is the text after the first colon on the line that follows the
@@ -506,7 +508,16 @@ namespace LANROREX {
 
             ExcelParameter ep = (ExcelParameter)Parameter;
 
-            OutExcelSheet(ep);
+            try
+            {
+                OutExcelSheet(ep);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Invoke(new SendEnabledMsgMainKinouDelegate(SendEnabledMsgMainKinou));
+                return;
+            }
 
             SendDoneDelegate d = new SendDoneDelegate(SendDone);
             Invoke(d, new object[] { ep });
@@ -959,18 +970,18 @@ namespace LANROREX {
                 {
                     ((Excel._Workbook)xlBook).SaveCopyAs(EP.file);
                 }
-                ((Excel._Workbook)xlBook).Close(false, Type.Missing, Type.Missing);
-                xlApp.Quit();
             }
             finally
             {
-                // Release runs even when an export step throws, so no Excel instance is left
-                // behind. GC.Collect clears any remaining runtime wrappers.
-                Marshal.ReleaseComObject(xlSheet);
-                Marshal.ReleaseComObject(xlSheets);
-                Marshal.ReleaseComObject(xlBook);
-                Marshal.ReleaseComObject(xlBooks);
-                Marshal.ReleaseComObject(xlApp);
+                // Close, Quit and release run even when an export step throws, so no Excel
+                // instance is left behind. GC.Collect clears any remaining runtime wrappers.
+                if (xlBook != null) ((Excel._Workbook)xlBook).Close(false, Type.Missing, Type.Missing);
+                if (xlApp != null) xlApp.Quit();
+                if (xlSheet != null) Marshal.ReleaseComObject(xlSheet);
+                if (xlSheets != null) Marshal.ReleaseComObject(xlSheets);
+                if (xlBook != null) Marshal.ReleaseComObject(xlBook);
+                if (xlBooks != null) Marshal.ReleaseComObject(xlBooks);
+                if (xlApp != null) Marshal.ReleaseComObject(xlApp);
                 xlSheet = null;
                 xlSheets = null;
                 xlBook = null;

@@ -177,7 +177,10 @@ namespace LANROREX
 			if (this.txt_zippi_kin1.Text.Length == 0) {
 				return;
 			}
+			bool bZei = this.c_zei1.Checked;
 			this.txt_zippi_kin1.Text = CutCamma(this.txt_zippi_kin1.Text);
+			// Only the commas change here, so the tax box keeps its tick.
+			this.c_zei1.Checked = bZei;
 		}
 
 		private void txt_zippi_kin2_Enter(System.Object sender, System.EventArgs e)
@@ -185,7 +188,9 @@ namespace LANROREX
 			if (this.txt_zippi_kin2.Text.Length == 0) {
 				return;
 			}
+			bool bZei = this.c_zei2.Checked;
 			this.txt_zippi_kin2.Text = CutCamma(this.txt_zippi_kin2.Text);
+			this.c_zei2.Checked = bZei;
 		}
 
 		private void txt_zippi_kin3_Enter(System.Object sender, System.EventArgs e)
@@ -193,7 +198,9 @@ namespace LANROREX
 			if (this.txt_zippi_kin3.Text.Length == 0) {
 				return;
 			}
+			bool bZei = this.c_zei3.Checked;
 			this.txt_zippi_kin3.Text = CutCamma(this.txt_zippi_kin3.Text);
+			this.c_zei3.Checked = bZei;
 		}
 
 		private void txt_zippi_kin4_Enter(System.Object sender, System.EventArgs e)
@@ -201,7 +208,9 @@ namespace LANROREX
 			if (this.txt_zippi_kin4.Text.Length == 0) {
 				return;
 			}
+			bool bZei = this.c_zei4.Checked;
 			this.txt_zippi_kin4.Text = CutCamma(this.txt_zippi_kin4.Text);
+			this.c_zei4.Checked = bZei;
 		}
 
 		private void txt_zippi_kin5_Enter(System.Object sender, System.EventArgs e)
@@ -209,7 +218,9 @@ namespace LANROREX
 			if (this.txt_zippi_kin5.Text.Length == 0) {
 				return;
 			}
+			bool bZei = this.c_zei5.Checked;
 			this.txt_zippi_kin5.Text = CutCamma(this.txt_zippi_kin5.Text);
+			this.c_zei5.Checked = bZei;
 		}
 
 		private void txt_zippi_kin6_Enter(System.Object sender, System.EventArgs e)
@@ -217,7 +228,9 @@ namespace LANROREX
 			if (this.txt_zippi_kin6.Text.Length == 0) {
 				return;
 			}
+			bool bZei = this.c_zei6.Checked;
 			this.txt_zippi_kin6.Text = CutCamma(this.txt_zippi_kin6.Text);
+			this.c_zei6.Checked = bZei;
 		}
 
 		//変更があったことを通知する
@@ -294,7 +307,9 @@ namespace LANROREX
 		{
 			// Formats the field first, then recomputes the expense subtotal and then the grand
 			// total. The grand total reads the subtotal, so this order is required.
+			bool bZei = this.c_zei1.Checked;
 			this.txt_zippi_kin1.Text = AddCommaMainasutaiou(this.txt_zippi_kin1.Text);
+			this.c_zei1.Checked = bZei;
 
 			//ミ小計の合計の計算メソッドを呼ぶ
 			TotalZippi();
@@ -305,7 +320,9 @@ namespace LANROREX
 
 		private void txt_zippi_kin2_Leave(System.Object sender, System.EventArgs e)
 		{
+			bool bZei = this.c_zei2.Checked;
 			this.txt_zippi_kin2.Text = AddCommaMainasutaiou(this.txt_zippi_kin2.Text);
+			this.c_zei2.Checked = bZei;
 
 			//ミ小計の合計の計算メソッドを呼ぶ
 			TotalZippi();
@@ -316,7 +333,9 @@ namespace LANROREX
 
 		private void txt_zippi_kin3_Leave(System.Object sender, System.EventArgs e)
 		{
+			bool bZei = this.c_zei3.Checked;
 			this.txt_zippi_kin3.Text = AddCommaMainasutaiou(this.txt_zippi_kin3.Text);
+			this.c_zei3.Checked = bZei;
 
 			//ミ小計の合計の計算メソッドを呼ぶ
 			TotalZippi();
@@ -327,7 +346,9 @@ namespace LANROREX
 
 		private void txt_zippi_kin4_Leave(System.Object sender, System.EventArgs e)
 		{
+			bool bZei = this.c_zei4.Checked;
 			this.txt_zippi_kin4.Text = AddCommaMainasutaiou(this.txt_zippi_kin4.Text);
+			this.c_zei4.Checked = bZei;
 
 			//ミ小計の合計の計算メソッドを呼ぶ
 			TotalZippi();
@@ -338,7 +359,9 @@ namespace LANROREX
 
 		private void txt_zippi_kin5_Leave(System.Object sender, System.EventArgs e)
 		{
+			bool bZei = this.c_zei5.Checked;
 			this.txt_zippi_kin5.Text = AddCommaMainasutaiou(this.txt_zippi_kin5.Text);
+			this.c_zei5.Checked = bZei;
 
 			//ミ小計の合計の計算メソッドを呼ぶ
 			TotalZippi();
@@ -349,7 +372,9 @@ namespace LANROREX
 
 		private void txt_zippi_kin6_Leave(System.Object sender, System.EventArgs e)
 		{
+			bool bZei = this.c_zei6.Checked;
 			this.txt_zippi_kin6.Text = AddCommaMainasutaiou(this.txt_zippi_kin6.Text);
+			this.c_zei6.Checked = bZei;
 
 			//ミ小計の合計の計算メソッドを呼ぶ
 			TotalZippi();

@@ -48,6 +48,15 @@ namespace LANROREX.Tests
                 Assert.Equal(new[] { FormsKit.PaperNotice }, FormsKit.Run(() => Ui.Raise(form, "btn_done_atena_Click")));
                 string pdf = FormsKit.WaitPdf(t, "東京都千代田1-1");
                 Assert.Contains("〒 100-0001\n東京都千代田1-1\n千代田ビル 3F\n山田太郎 様", pdf);
+
+                // no own company saved yet: 差出人 says so, and the buttons come back
+                File.WriteAllText(Path.Combine(data, "User", "us.txt"), "");
+                Ui.Get<RadioButton>(form, "r_hagaki").Checked = true;
+                Assert.Equal(new[] { "ユーザーが登録されていません。" }, Ui.Dialogs(() =>
+                {
+                    Tick(form, "c_sashidashi");
+                    Ui.Pump(() => Ui.Get<Button>(form, "btn_done_atena").Enabled);
+                }));
             }
         }
 

@@ -88,6 +88,24 @@ namespace LANROREX.Tests
                 Assert.Equal(new[] { "住所 都道府県", "大阪府" }, Row(place, 16));
                 Assert.Equal(new[] { "ＵＲＬ", "https://example.jp" }, Row(place, 33));
                 Assert.Empty(Sheet(file, "Sheet3"));
+
+                // a ticked person whose file is gone: the error is shown and 実行 works again
+                File.Delete(Path.Combine(data, "List", "CL0000", "HT", "0000.txt"));
+                shown = Ui.Dialogs(() =>
+                {
+                    Ui.Raise(form, "btn_exe_Click");
+                    Ui.Pump(() => Ui.Get<Button>(form, "btn_exe").Enabled);
+                }, new[] { DialogResult.Yes });
+                Assert.Equal(2, shown.Count);
+                Assert.Contains("0000.txt", shown[1]);
+            }
+
+            // the own company's list with no company saved yet: 実行 comes back
+            File.WriteAllText(Path.Combine(data, "User", "us.txt"), "");
+            using (var mine = new MyExlOut { m_iMode = 500, m_iClNo = 0, m_DataSeteiKaisou = data })
+            {
+                Ui.Show(mine);
+                Ui.Pump(() => Ui.Get<Button>(mine, "btn_exe").Enabled);
             }
         }
 

@@ -39,6 +39,10 @@ namespace LANROREX.Tests
             CaseKit.Type(u, "txt_zippi_kou1", "郵送料");
             CaseKit.Type(u, "txt_zippi_kin1", "1100");
             Ui.Get<CheckBox>(u, "c_zei1").Checked = true;
+            // tabbing through the amount keeps its tax box ticked
+            Ui.Raise(u, "txt_zippi_kin1_Enter");
+            Ui.Raise(u, "txt_zippi_kin1_Leave");
+            Assert.True(Ui.Get<CheckBox>(u, "c_zei1").Checked);
             CaseKit.Type(u, "txt_ziki_kin1", "10000");
             Ui.Raise(u, "btn_ziki2_Click");
             CaseKit.Type(u, "txt_ziki_title2", "完了時");
